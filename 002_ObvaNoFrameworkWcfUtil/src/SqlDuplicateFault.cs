@@ -1,0 +1,75 @@
+using System;
+using System.Data.SqlClient;
+using System.Runtime.Serialization;
+
+namespace ObvaNo.Framework.WcfUtil
+{
+    /// <summary>
+    /// DB de Duplicate (PrimaryKey) ile ilgili oluşan hata mesajlarını
+    /// Burada derleyip diğer Fault larda olduğu gibi servise fırlatıyoruz.
+    /// </summary> 
+    [DataContract()]
+    [Serializable]
+    public class SqlDuplicateFault : ServiceFault
+    {
+        /// <summary>
+        /// Handles two message shapes; for the plain "Cannot insert duplicate key" shape, splitting
+        /// on single quotes gives msg[1] "dbo.BankOrCash".
+        /// </summary>
+        public SqlDuplicateFault(SqlException exp)
+            : base(exp)
+        {
+            // Örnek Duplicate Mesajları;
+            // Cannot insert duplicate key in object 'dbo.BankOrCash'.
+            // Cannot update duplicate key in object 'dbo.BankOrCash'. The duplicate key value is (320100).
+            // Cannot update duplicate key in object 'dbo.UserFixedAssetGroup'. The duplicate key value is (dfd, 1022093).
+            // Cannot insert duplicate key in object 'dbo.UserFixedAssetGroup'. The duplicate key value is (dfd, 1022093).
+            // - or -
+            // Violation of PRIMARY KEY constraint 'PK_EFluzReceivedEInvoices'. Cannot insert duplicate key in object 'dbo.EFluzReceivedEInvoices'.
+            // Violation of PRIMARY KEY constraint 'PK_EFluzReceivedEInvoices'. Cannot insert duplicate key in object 'dbo.EFluzReceivedEInvoices'. The duplicate key value is (NSS , 1002, NSS0000000036795).
+
+            if (exp.Message.ToLower().Contains("violation of primary key constraint"))
+            {
+                // For "Violation of PRIMARY KEY constraint 'PK_X'. Cannot insert duplicate key in
+                // object 'dbo.T'." msg[1] is "PK_X" and msg[3] "dbo.T", giving SchemaName "dbo".
+                string[] msg = exp.Message.Split(new string[] {"'"}, StringSplitOptions.RemoveEmptyEntries);
+
+                SchemaName = msg[3].Substring(0, msg[3].IndexOf("."));
+                IndexName = msg[1];
+            }
+            else if (exp.Message.ToLower().Contains("violation of unique key constraint"))
+            {
+                string[] msg = exp.Message.Split(new string[] { "'" }, StringSplitOptions.RemoveEmptyEntries);
+
+                SchemaName = msg[3].Substring(0, msg[3].IndexOf("."));
+                IndexName = msg[1];
+            }else
+            {
+                // Here msg[1] is the object, e.g. "dbo.BankOrCash", so SchemaName takes the part
+                // after the dot: "BankOrCash".
+                string[] msg = exp.Message.Split(new string[] { "'" }, StringSplitOptions.RemoveEmptyEntries);
+
+                SchemaName = msg[1].Substring(msg[1].IndexOf(".") + 1);
+                // msg[3] exists only when a quoted part follows; a message with one quoted object
+                // throws IndexOutOfRangeException.
+                IndexName = msg[3];
+            }
+        }
+
+        public SqlDuplicateFault()
+        {
+        }
+
+        /// <summary>
+        ///     IndexName
+        /// </summary>
+        [DataMember]
+        public string IndexName { get; set; }
+
+        /// <summary>
+        ///     SchemaName
+        /// </summary>
+        [DataMember]
+        public string SchemaName { get; set; }
+    }
+}

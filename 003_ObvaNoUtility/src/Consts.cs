@@ -1,0 +1,13 @@
+namespace ObvaNo.Utility
+{
+    public static class Consts
+    {
+        /// <summary>
+        /// These are key names and a namespace for user info, and must match on both sides that use
+        /// them.
+        /// </summary>
+        public const string UserInfoInspectorClientAgent = "ClientAgent",
+            UserInfoInspectorToken = "Token",
+            UserInfoInspectorNamespace = "http://www.vendor.example/user";
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObvaNo.Utility.Log
+{
+    public enum InfoStyle
+    {
+        Normal = 0,
+        Bold = 1
+    }
+}
