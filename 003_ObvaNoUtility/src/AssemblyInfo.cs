@@ -8,6 +8,8 @@ using System.Runtime.CompilerServices;
 // you compile.
 
 [assembly: AssemblyTitle("ObvaNo.Utility")]
+[assembly: AssemblyDescription("")]
+[assembly: AssemblyConfiguration("")]
 [assembly: AssemblyCompany("ObvaNo")]
 [assembly: AssemblyProduct("ObvaNo.Utility")]
 [assembly: AssemblyCopyright("Copyright © Vendor Company 2008-2009")]

@@ -9,5 +9,10 @@ namespace ObvaNo.Utility
         public const string UserInfoInspectorClientAgent = "ClientAgent",
             UserInfoInspectorToken = "Token",
             UserInfoInspectorNamespace = "http://www.vendor.example/user";
+
+        /// <summary>
+        /// The process names of the framework's facade hosts.
+        /// </summary>
+        public static readonly string[] FacadeHosts = { "ObvaNo.Facade.Host", "ObvaNo.Facade.WindowsService" };
     }
 }

@@ -15,7 +15,7 @@ namespace ObvaNo.Utility
         public const string DELIMITER = "و";
 
         public const string ZERO = "صفر";
-        public const string ONE = "يک";
+        public const string ONE = "یک";
         public const string TWO = "دو";
         public const string Three = "سه";
         public const string FOUR = "چهار";
@@ -26,9 +26,9 @@ namespace ObvaNo.Utility
         public const string NINE = "نه";
 
         public const string TEN = "ده";
-        public const string ELEVEN = "يازده";
+        public const string ELEVEN = "یازده";
         public const string TWELVE = "دوازده";
-        public const string THIRTEEN = "سيزده";
+        public const string THIRTEEN = "سیزده";
         public const string FOURTEEN = "چهارده";
         public const string FIFTEEN = "پانزده";
         public const string SIXTEEN = "شانزده";
@@ -36,8 +36,8 @@ namespace ObvaNo.Utility
         public const string EIGHTEEN = "هجده";
         public const string NINETEEN = "نوزده";
 
-        public const string TWENTY = "بيست";
-        public const string THIRTY = "سي";
+        public const string TWENTY = "بیست";
+        public const string THIRTY = "سی";
         public const string FOURTY = "چهل";
         public const string FIFTY = "پنجاه";
         public const string SIXTY = "شصت";
@@ -46,8 +46,8 @@ namespace ObvaNo.Utility
         public const string NINETY = "نود";
 
         public const string HUNDRED = "یکصد";
-        public const string TWOHUNDRED = "دويست";
-        public const string THREEHUNDRED = "سيصد";
+        public const string TWOHUNDRED = "دویست";
+        public const string THREEHUNDRED = "سیصد";
         public const string FOURHUNDRED = "چهارصد";
         public const string FIVEHUNDRED = "پانصد";
         public const string SIXHUNDRED = "ششصد";
@@ -61,8 +61,8 @@ namespace ObvaNo.Utility
         /// group.
         /// </summary>
         public const string NUMBER_10_POW_3 = "هزار";
-        public const string NUMBER_10_POW_6 = "ميليون";
-        public const string NUMBER_10_POW_9 = "ميليارد";
+        public const string NUMBER_10_POW_6 = "میلیون";
+        public const string NUMBER_10_POW_9 = "میلیارد";
         public const string NUMBER_10_POW_12 = "تریلیون";
         public const string NUMBER_10_POW_15 = "بیلیارد";
         public const string NUMBER_10_POW_18 = "کوینتیلیون";

@@ -423,7 +423,7 @@ namespace ObvaNo.Utility.OleDbProvider
         {
             var excelPath = string.Empty;
             var excelRegLocation = "Software\\Microsoft\\Windows\\CurrentVersion\\App Paths\\excel.exe";
-            var registryKey = Registry.CurrentUser;
+            var registryKey = Microsoft.Win32.Registry.CurrentUser;
 
             try
             {
@@ -434,7 +434,7 @@ namespace ObvaNo.Utility.OleDbProvider
                     excelPath = registryKey.GetValue(string.Empty).ToString();
                 }
 
-                registryKey = Registry.LocalMachine;
+                registryKey = Microsoft.Win32.Registry.LocalMachine;
                 if (string.IsNullOrEmpty(excelPath))
                 {
                     // try to get path from regestry in local machine

@@ -1,0 +1,35 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+
+namespace ObvaNo.Data
+{
+    /// <summary>
+    /// The base of the entities: their state, their row error and the change notification.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public abstract class EntityBase : INotifyPropertyChanged
+    {
+        [DataMember]
+        public EntityState EntityState { get; set; }
+
+        [DataMember]
+        public bool HasErrors { get; set; }
+
+        [DataMember]
+        public string RowError { get; set; }
+
+        [field: NonSerialized]
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public abstract void SetValue(object sourceEntity);
+
+        protected void SendPropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler propertyChanged = PropertyChanged;
+            if (propertyChanged != null)
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+    }
+}
