@@ -440,7 +440,7 @@ namespace ObvaNo.Framework.WcfUtil
                 SetBindingTimeout(ref httpBinding);
                 var ep = host.AddServiceEndpoint(implementedContracts,httpBinding,baseAddress);
                 foreach(OperationDescription op in ep.Contract.Operations){
-                    op.Behaviors.Find<DataContractSerializerOperationBehavior>().MaxItemsInObjectGraph = 2147483000;
+                    foreach (var serializerBehavior in op.Behaviors.OfType<DataContractSerializerOperationBehavior>()) serializerBehavior.MaxItemsInObjectGraph = 2147483000;
                 }
             }
             catch (Exception ex)
@@ -473,7 +473,7 @@ namespace ObvaNo.Framework.WcfUtil
                 metadataBehavior.HttpGetEnabled = httpGetEnabled;
 
                 if (metadataExporter)
-                    metadataBehavior.MetadataExporter.PolicyVersion = PolicyVersion.Policy15;
+                    typeof(MetadataExporter).GetProperty("PolicyVersion")?.SetValue(metadataBehavior.MetadataExporter, PolicyVersion.Policy15);
 
                 host.Description.Behaviors.Add(metadataBehavior);
 
@@ -560,7 +560,7 @@ namespace ObvaNo.Framework.WcfUtil
 
             foreach (OperationDescription op in channelFactory.Endpoint.Contract.Operations)
             {
-                op.Behaviors.Find<DataContractSerializerOperationBehavior>().MaxItemsInObjectGraph = 2147483000;
+                foreach (var serializerBehavior in op.Behaviors.OfType<DataContractSerializerOperationBehavior>()) serializerBehavior.MaxItemsInObjectGraph = 2147483000;
             }
 
             return channelFactory;
@@ -576,7 +576,7 @@ namespace ObvaNo.Framework.WcfUtil
 
             foreach (OperationDescription op in channelFactory.Endpoint.Contract.Operations)
             {
-                op.Behaviors.Find<DataContractSerializerOperationBehavior>().MaxItemsInObjectGraph = 2147483000;
+                foreach (var serializerBehavior in op.Behaviors.OfType<DataContractSerializerOperationBehavior>()) serializerBehavior.MaxItemsInObjectGraph = 2147483000;
             }
 
             return channelFactory;
@@ -592,7 +592,7 @@ namespace ObvaNo.Framework.WcfUtil
 
             foreach (OperationDescription op in channelFactory.Endpoint.Contract.Operations)
             {
-                op.Behaviors.Find<DataContractSerializerOperationBehavior>().MaxItemsInObjectGraph = 2147483000;
+                foreach (var serializerBehavior in op.Behaviors.OfType<DataContractSerializerOperationBehavior>()) serializerBehavior.MaxItemsInObjectGraph = 2147483000;
             }
 
             return channelFactory;
@@ -605,7 +605,7 @@ namespace ObvaNo.Framework.WcfUtil
 
             foreach (OperationDescription op in channelFactory.Endpoint.Contract.Operations)
             {
-                op.Behaviors.Find<DataContractSerializerOperationBehavior>().MaxItemsInObjectGraph = 2147483000;
+                foreach (var serializerBehavior in op.Behaviors.OfType<DataContractSerializerOperationBehavior>()) serializerBehavior.MaxItemsInObjectGraph = 2147483000;
             }
 
             return channelFactory;
@@ -618,7 +618,7 @@ namespace ObvaNo.Framework.WcfUtil
 
             foreach (OperationDescription op in channelFactory.Endpoint.Contract.Operations)
             {
-                op.Behaviors.Find<DataContractSerializerOperationBehavior>().MaxItemsInObjectGraph = 2147483000;
+                foreach (var serializerBehavior in op.Behaviors.OfType<DataContractSerializerOperationBehavior>()) serializerBehavior.MaxItemsInObjectGraph = 2147483000;
             }
 
             return channelFactory;
@@ -786,7 +786,7 @@ namespace ObvaNo.Framework.WcfUtil
 
             foreach (OperationDescription op in endpoint.Contract.Operations)
             {
-                op.Behaviors.Find<DataContractSerializerOperationBehavior>().MaxItemsInObjectGraph = 2147483000;
+                foreach (var serializerBehavior in op.Behaviors.OfType<DataContractSerializerOperationBehavior>()) serializerBehavior.MaxItemsInObjectGraph = 2147483000;
             }
 
             return endpoint;

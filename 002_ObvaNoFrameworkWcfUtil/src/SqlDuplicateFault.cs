@@ -45,14 +45,10 @@ namespace ObvaNo.Framework.WcfUtil
                 IndexName = msg[1];
             }else
             {
-                // Here msg[1] is the object, e.g. "dbo.BankOrCash", so SchemaName takes the part
-                // after the dot: "BankOrCash".
+                // Here msg[1] is the object, e.g. "dbo.BankOrCash", and the message names no index.
                 string[] msg = exp.Message.Split(new string[] { "'" }, StringSplitOptions.RemoveEmptyEntries);
 
-                SchemaName = msg[1].Substring(msg[1].IndexOf(".") + 1);
-                // msg[3] exists only when a quoted part follows; a message with one quoted object
-                // throws IndexOutOfRangeException.
-                IndexName = msg[3];
+                SchemaName = msg[1].Substring(0, msg[1].IndexOf("."));
             }
         }
 

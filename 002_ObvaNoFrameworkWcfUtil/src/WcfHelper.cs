@@ -1,6 +1,5 @@
 using ObvaNo.Framework.WcfUtil.Configuration;
 using ObvaNo.Utility;
-using SG.Library.Bases;
 using SG.Library.NativeMethods;
 using System;
 using System.Configuration;
@@ -35,7 +34,7 @@ namespace ObvaNo.Framework.WcfUtil
         {
             try
             {
-                if (Settings.ApplicationType == ApplicationType.BindToFile)
+                if (Settings.ApplicationType == ApplicationType.Windows)
                 {
                     try
                     {

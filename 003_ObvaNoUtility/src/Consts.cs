@@ -8,7 +8,7 @@ namespace ObvaNo.Utility
         /// </summary>
         public const string UserInfoInspectorClientAgent = "ClientAgent",
             UserInfoInspectorToken = "Token",
-            UserInfoInspectorNamespace = "http://www.vendor.example/user";
+            UserInfoInspectorNamespace = "http://www.welberel.com/user";
 
         /// <summary>
         /// The process names of the framework's facade hosts.
