@@ -33,11 +33,26 @@ namespace ObvaNo.VoucherInterfaces.Host
             {
                 return true;
             }
+            set { }
         }
 
         public void Open()
         {
             this.readDataThread.Start();
+        }
+
+        /// <summary>
+        /// The runner has nothing to subscribe to.
+        /// </summary>
+        public void Subscribe()
+        {
+        }
+
+        /// <summary>
+        /// The runner keeps no cache: each transfer reads its reference lists anew.
+        /// </summary>
+        public void DoCache()
+        {
         }
 
         private void JournalVoucherTransfer()

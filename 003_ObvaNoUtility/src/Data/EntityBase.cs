@@ -9,7 +9,7 @@ namespace ObvaNo.Data
     /// </summary>
     [Serializable]
     [DataContract]
-    public abstract class EntityBase : INotifyPropertyChanged
+    public class EntityBase : INotifyPropertyChanged
     {
         [DataMember]
         public EntityState EntityState { get; set; }
@@ -23,7 +23,16 @@ namespace ObvaNo.Data
         [field: NonSerialized]
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public abstract void SetValue(object sourceEntity);
+        /// <summary>
+        /// Copies the state members of the given entity; derived entities copy their own fields.
+        /// </summary>
+        public virtual void SetValue(object sourceEntity)
+        {
+            EntityBase source = (EntityBase)sourceEntity;
+            EntityState = source.EntityState;
+            HasErrors = source.HasErrors;
+            RowError = source.RowError;
+        }
 
         protected void SendPropertyChanged(string propertyName)
         {

@@ -1,3 +1,6 @@
+using ObvaNo.Data;
+using ObvaNo.Framework.WcfUtil;
+
 namespace ObvaNo.VoucherInterfaces.Business.BranchService {
     
     

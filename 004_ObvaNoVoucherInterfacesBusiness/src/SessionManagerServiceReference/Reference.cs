@@ -1,3 +1,5 @@
+using ObvaNo.Framework.WcfUtil;
+
 namespace ObvaNo.VoucherInterfaces.Business.SessionManagerServiceReference {
     using System.Runtime.Serialization;
     using System;

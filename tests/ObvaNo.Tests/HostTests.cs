@@ -1,0 +1,79 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace ObvaNo.Tests
+{
+    public class HostTests
+    {
+        [Fact]
+        public void ConsoleHostStartsAndEndsOnEnter()
+        {
+            string dir = Programs.CopyOf("001_ObvaNoVoucherInterfacesConsoleHo");
+            using (var host = Programs.Start("mono", "ObvaNo.VoucherInterfaces.ConsoleHost.exe", dir))
+            {
+                Assert.Contains("Starting", host.StandardOutput.ReadLine());
+                Assert.Contains("Started", host.StandardOutput.ReadLine());
+                // Enter at the very start could abort the runner's thread while it still reads
+                // its settings; an operator is not that fast.
+                System.Threading.Thread.Sleep(1000);
+                host.StandardInput.WriteLine();
+                Assert.True(host.WaitForExit(30000));
+                Assert.Equal(0, host.ExitCode);
+            }
+        }
+
+        [Fact]
+        public void ServiceOpensRunnerThroughFrameworkHostAndStops()
+        {
+            string dir = Programs.CopyOf("006_ObvaNoVoucherInterfacesWindowsSe");
+            string config = Path.Combine(dir, "ObvaNo.VoucherInterfaces.WindowsService.exe.config");
+            Programs.SetSetting(config, "FirstHourOfReadData", DateTime.Now.Hour.ToString());
+            Programs.SetSetting(config, "ServiceName", "VoucherTransfer");
+            string lockFile = Path.Combine(dir, "service.lock");
+            using (var start = Programs.Start("mono-service", "-l:" + lockFile + " ObvaNo.VoucherInterfaces.WindowsService.exe", dir))
+                Assert.True(start.WaitForExit(30000), "started");
+
+            // The Runner, found beside the exe and opened by FrameworkHost, starts a transfer at
+            // once, and the transfer writes its log.
+            Assert.True(Programs.WaitFor(() => File.Exists(Path.Combine(dir, "log", "ErrorList.Txt")), 30), "transferred in " + dir);
+            int pid = int.Parse(File.ReadAllText(lockFile).Trim());
+            using (var stop = Programs.Start("kill", pid.ToString(), dir))
+                stop.WaitForExit();
+            Assert.True(Programs.WaitFor(() => !Directory.Exists("/proc/" + pid), 30), "stopped");
+
+            var installerDomain = AppDomain.CreateDomain("installer", null, new AppDomainSetup { ApplicationBase = dir + "/" });
+            try
+            {
+                string exe = Path.Combine(dir, "ObvaNo.VoucherInterfaces.WindowsService.exe");
+                string installerType = "ObvaNo.VoucherInterfaces.WindowsService.ProjectInstaller";
+                object installer = installerDomain.CreateInstanceFromAndUnwrap(exe, installerType);
+                var getSetting = System.Reflection.Assembly.LoadFrom(exe).GetType(installerType).GetMethod("GetApplicationSettingValue");
+                Assert.Equal("VoucherTransfer", getSetting.Invoke(installer, new object[] { "ServiceName" }));
+            }
+            finally
+            {
+                AppDomain.Unload(installerDomain);
+            }
+        }
+
+        [Fact]
+        public void RunnerTransfersOnlyAtTheConfiguredHours()
+        {
+            foreach (int hour in new[] { (DateTime.Now.Hour + 1) % 24, DateTime.Now.Hour })
+            {
+                string dir = Programs.CopyOf("001_ObvaNoVoucherInterfacesConsoleHo");
+                string config = Path.Combine(dir, "ObvaNo.VoucherInterfaces.ConsoleHost.exe.config");
+                Programs.SetSetting(config, "FirstHourOfReadData", hour.ToString());
+                Programs.SetSetting(config, "SecondHourOfReadData", hour.ToString());
+                using (var host = Programs.Start("mono", "ObvaNo.VoucherInterfaces.ConsoleHost.exe", dir))
+                {
+                    bool transferred = Programs.WaitFor(() => File.Exists(Path.Combine(dir, "log", "ErrorList.Txt")), 5);
+                    host.StandardInput.WriteLine();
+                    Assert.True(host.WaitForExit(30000));
+                    Assert.Equal(hour == DateTime.Now.Hour, transferred);
+                }
+            }
+        }
+    }
+}
