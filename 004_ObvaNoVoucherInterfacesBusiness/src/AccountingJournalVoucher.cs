@@ -32,7 +32,7 @@ namespace ObvaNo.VoucherInterfaces.Business
         private int journalVoucherStateKindID;
         private int journalVoucherSystemKindID;
         private HashSet<int> incorrectBranchCodeList;
-        private HashSet<int> incorrectDetailledgerCodeList;
+        private HashSet<long> incorrectDetailledgerCodeList;
         private HashSet<int> incorrectSubledgerCodeList;
         private HashSet<int> incorrectTrackKindCodeList;
         short fiscalYear;
@@ -156,7 +156,7 @@ namespace ObvaNo.VoucherInterfaces.Business
                             // group's header and rows.
                             incorrectBranchCodeList = new HashSet<int>();
                             incorrectSubledgerCodeList = new HashSet<int>();
-                            incorrectDetailledgerCodeList = new HashSet<int>();
+                            incorrectDetailledgerCodeList = new HashSet<long>();
                             incorrectTrackKindCodeList = new HashSet<int>();
 
                             //---------------------Header---------------------------------
@@ -883,9 +883,6 @@ namespace ObvaNo.VoucherInterfaces.Business
 
                 foreach (DetailLedger item in DetailledgerList)
                 {
-                    // Detail-ledger codes are compared as Int64, but an unknown code is recorded
-                    // as Int32 below, so a code larger than Int32 throws an OverflowException
-                    // there.
                     if (item.Code == Convert.ToInt64(code))
                     {
                         result = item.ID.Value;
@@ -895,7 +892,7 @@ namespace ObvaNo.VoucherInterfaces.Business
 
                 if (!result.HasValue)
                 {
-                    int t = Convert.ToInt32(code);
+                    long t = Convert.ToInt64(code);
                     if (!incorrectDetailledgerCodeList.Contains(t))
                     {
                         incorrectDetailledgerCodeList.Add(t);
@@ -1060,7 +1057,7 @@ namespace ObvaNo.VoucherInterfaces.Business
                     incorrectTrackKindCodeListString += item + ", ";
                 }
                 errorLogTxt.WriteLine();
-                errorLogTxt.WriteLine(string.Format("----------------------------------تفصیلی----------------------------------"));
+                errorLogTxt.WriteLine(string.Format("----------------------------------نوع پیگیری----------------------------------"));
                 errorLogTxt.WriteLine(incorrectTrackKindCodeListString);
             }
 
@@ -1104,7 +1101,7 @@ namespace ObvaNo.VoucherInterfaces.Business
                 incorrectSubledgerCodeList.Clear();
 
             if (incorrectDetailledgerCodeList == null)
-                incorrectDetailledgerCodeList = new HashSet<int>();
+                incorrectDetailledgerCodeList = new HashSet<long>();
             else
                 incorrectDetailledgerCodeList.Clear();
 

@@ -17,9 +17,7 @@ namespace ObvaNo.Tests
         /// </summary>
         public static string CopyOf(string projectFolder)
         {
-            var testDir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'));
-            string root = testDir.Parent.Parent.Parent.Parent.Parent.FullName;
-            string source = Path.Combine(root, projectFolder, "bin", testDir.Parent.Name, testDir.Name);
+            string source = BuiltDir(projectFolder);
             string target = Path.Combine(Path.GetTempPath(), "obvano-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(target);
             foreach (string file in Directory.GetFiles(source))
@@ -28,12 +26,21 @@ namespace ObvaNo.Tests
         }
 
         /// <summary>
-        /// The error list that AccountingJournalVoucher writes in this process, named as it names
-        /// it (a Windows path, which Mono maps only where MONO_IOMAP reaches the runtime).
+        /// The root of the repository.
         /// </summary>
-        public static string ErrorList
+        public static string Root
         {
-            get { return Path.GetDirectoryName(typeof(ObvaNo.VoucherInterfaces.Business.AccountingJournalVoucher).Assembly.Location) + "\\log\\ErrorList.Txt"; }
+            get { return new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/')).Parent.Parent.Parent.Parent.Parent.FullName; }
+        }
+
+        /// <summary>
+        /// The output folder of the project in the given folder, built in the same configuration
+        /// as these tests.
+        /// </summary>
+        public static string BuiltDir(string projectFolder)
+        {
+            var testDir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'));
+            return Path.Combine(Root, projectFolder, "bin", testDir.Parent.Name, testDir.Name);
         }
 
         /// <summary>

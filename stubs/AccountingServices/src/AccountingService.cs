@@ -161,9 +161,12 @@ namespace AccountingServices
                 voucher.ID = saved.Count + 1;
                 saved.Add(voucher);
                 List<decimal> prices = Prices(voucher);
+                List<decimal> foreign = (voucher.JournalVoucherDetailList ?? new List<JournalVoucherDetail>()).Where(d => d.CurrencyID.HasValue).Select(d => d.CurrencyPrice)
+                    .Concat((voucher.DetailJournalVoucherDetailList ?? new List<DetailJournalVoucherDetail>()).Where(d => d.CurrencyID.HasValue).Select(d => d.CurrencyPrice)).ToList();
                 Console.WriteLine(string.Format(CultureInfo.InvariantCulture,
-                    "Saved voucher {0}: branch {1}, fiscal year {2}, voucher no {3}, date {4:yyyy-MM-dd}, {5} rows, total debit {6}",
-                    voucher.ID, voucher.BranchID, voucher.FiscalYear, voucher.VoucherNo, voucher.VoucherDate, prices.Count, prices.Where(p => p > 0).Sum()));
+                    "Saved voucher {0}: branch {1}, fiscal year {2}, voucher no {3}, date {4:yyyy-MM-dd}, {5} rows, total debit {6:0.##}, {7} currency rows, foreign total {8:0.##}",
+                    voucher.ID, voucher.BranchID, voucher.FiscalYear, voucher.VoucherNo, voucher.VoucherDate, prices.Count, prices.Where(p => p > 0).Sum(),
+                    foreign.Count, foreign.Sum()));
             }
             return null;
         }
