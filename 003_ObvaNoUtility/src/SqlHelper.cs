@@ -94,7 +94,7 @@ namespace ObvaNo.Utility
                 _ObvaNoConnectionString = connStr;
                 configuration.ConnectionStrings.ConnectionStrings [OBVANO_CONNECTION_STRING_NAME].ConnectionString = crypto.Encrypt (connStr, key, IV, null, EncryptionStandard.DES);
                 configuration.Save (ConfigurationSaveMode.Modified);
-                ConfigurationManager.RefreshSection ("ConnectionStrings");
+                ConfigurationManager.RefreshSection ("connectionStrings");
             }
             else
             {

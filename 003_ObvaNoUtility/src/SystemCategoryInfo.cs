@@ -182,7 +182,7 @@ namespace ObvaNo.Utility
                 new SystemType(){Code=54024 , System=SystemCategory.WebService_Sale_OrderWithPrice , Title=" وب سرویس صدور سفارش ریالی",LatinTitle = "WebService_Sale_OrderWithPrice" , PackageType = 15} ,
                 new SystemType(){Code=54025, System=SystemCategory.WebService_Sale_Invoice , Title=" وب سرویس صدور فاکتور",LatinTitle = "WebService_Sale_Invoice" , PackageType = 15} ,
                 
-		        new SystemType(){Code=12014, System=SystemCategory.ElectronicBilling , Title="دفتر الکترونیک",LatinTitle = "ElectronicJournal" , PackageType = 15} ,
+		        new SystemType(){Code=12014, System=SystemCategory.Accounting_ElectronicJournal , Title="دفتر الکترونیک",LatinTitle = "ElectronicJournal" , PackageType = 15} ,
             };
         }
     }

@@ -135,7 +135,7 @@ namespace ObvaNo.Utility
             if (string.IsNullOrEmpty(emailAddress))
                 return false;
 
-            var pattern = @"(\w+\.)*\w+@(\w+\.)+[A-Za-z]+";
+            var pattern = @"^(\w+\.)*\w+@(\w+\.)+[A-Za-z]+$";
             // A new Regex is built on every call.
             var regex = new Regex(pattern, RegexOptions.IgnoreCase);
 

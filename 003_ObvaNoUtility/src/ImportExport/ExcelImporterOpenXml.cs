@@ -208,7 +208,7 @@ namespace ObvaNo.Utility.ImportExport
         private string GetCellValue(SpreadsheetDocument doc, Cell cell)
         {
             if (cell.CellValue == null)
-                return string.Empty;
+                return cell.InlineString == null ? string.Empty : cell.InlineString.InnerText;
 
             SharedStringTablePart sstpart = doc.WorkbookPart.SharedStringTablePart;
             string value = cell.CellValue.InnerXml;

@@ -49,7 +49,7 @@ namespace ObvaNo.Utility.ImportExport
                 DefinedName name = null;
 
                 List<Sheet> bookmarkSheet = excelPackage.WorkbookPart.Workbook.Descendants<Sheet>().ToList();
-                string sheetName = null;
+                string sheetName = bookmarkSheet.First().Name;
                 string cellReference = null;
                 UInt32 cellRowIndex = 0;
 

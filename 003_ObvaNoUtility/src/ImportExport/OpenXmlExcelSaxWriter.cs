@@ -99,11 +99,14 @@ namespace ObvaNo.Utility.ImportExport
 
             sheets.Append(sheet);
 
-            // A styles part is added for every sheet. Number cells use style indexes 1 and 2 from
-            // this stylesheet.
-            WorkbookStylesPart workbookStylesPart = workbookPart.AddNewPart<WorkbookStylesPart>();
-            workbookStylesPart.Stylesheet = ExcelUtility.GenerateStylesheet();
-            workbookStylesPart.Stylesheet.Save();
+            // The workbook has one styles part, added with its first sheet. Number cells use style
+            // indexes 1 and 2 from this stylesheet.
+            if (workbookPart.WorkbookStylesPart == null)
+            {
+                WorkbookStylesPart workbookStylesPart = workbookPart.AddNewPart<WorkbookStylesPart>();
+                workbookStylesPart.Stylesheet = ExcelUtility.GenerateStylesheet();
+                workbookStylesPart.Stylesheet.Save();
+            }
 
             uint rowNumber = 1;
 
@@ -223,9 +226,12 @@ namespace ObvaNo.Utility.ImportExport
 
             sheets.Append(sheet);
 
-            WorkbookStylesPart workbookStylesPart = workbookPart.AddNewPart<WorkbookStylesPart>();
-            workbookStylesPart.Stylesheet = ExcelUtility.GenerateStylesheet();
-            workbookStylesPart.Stylesheet.Save();
+            if (workbookPart.WorkbookStylesPart == null)
+            {
+                WorkbookStylesPart workbookStylesPart = workbookPart.AddNewPart<WorkbookStylesPart>();
+                workbookStylesPart.Stylesheet = ExcelUtility.GenerateStylesheet();
+                workbookStylesPart.Stylesheet.Save();
+            }
 
             uint rowNumber = 1;
 
@@ -325,6 +331,7 @@ namespace ObvaNo.Utility.ImportExport
                     case CellValues.InlineString:
                         List<OpenXmlAttribute> attributes = new List<OpenXmlAttribute>();
                         attributes.Add(new OpenXmlAttribute("t", null, "inlineStr"));
+                        attributes.Add(new OpenXmlAttribute("r", null, cellReference));
                         writer.WriteStartElement(new Cell() { CellReference = cellReference }, attributes);
                         writer.WriteElement(new InlineString(new Text(cellValue)));
                       
@@ -338,6 +345,7 @@ namespace ObvaNo.Utility.ImportExport
                     case CellValues.Boolean:
                         attributes = new List<OpenXmlAttribute>();
                         attributes.Add(new OpenXmlAttribute("t", null, "b"));
+                        attributes.Add(new OpenXmlAttribute("r", null, cellReference));
 
                         writer.WriteStartElement(new Cell() { CellReference = cellReference }, attributes);
                         writer.WriteElement(new CellValue((cellValue == "True") ? "1" : "0"));
@@ -384,19 +392,16 @@ namespace ObvaNo.Utility.ImportExport
         }
 
         /// <summary>
-        /// Converts a zero-based index to letters: 0 gives "A", 25 gives "Z", 26 gives "AA", and 27
-        /// gives "AB". Only two letters are produced, so indexes from 702 up run past "Z" in the
-        /// first character.
+        /// Converts a zero-based index to letters: 0 gives "A", 25 gives "Z", 26 gives "AA", 27
+        /// gives "AB", and 702 gives "AAA".
         /// </summary>
         private string GetExcelColumnName(int columnIndex)
         {
-            if (columnIndex < 26)
-                return ((char)('A' + columnIndex)).ToString();
+            string name = string.Empty;
+            for (int number = columnIndex + 1; number > 0; number = (number - 1) / 26)
+                name = (char)('A' + (number - 1) % 26) + name;
 
-            char firstChar = (char)('A' + (columnIndex / 26) - 1);
-            char secondChar = (char)('A' + (columnIndex % 26));
-
-            return string.Format("{0}{1}", firstChar, secondChar);
+            return name;
         }
 
 
