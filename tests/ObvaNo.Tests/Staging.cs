@@ -96,6 +96,17 @@ namespace ObvaNo.Tests
             Insert("JournalVoucherDetail", new { ID = id, JournalVoucherHeaderID = headerId, BranchCode = branchCode, RowNo = rowNo, SubLedgerCode = subLedgerCode, DetailLedger1Code = detailLedger1Code, Price = price, Comment = "row " + rowNo });
         }
 
+        /// <summary>
+        /// A header with two balanced rows: the amount debited to sub-ledger 1101 and credited
+        /// to 2101; the rows' IDs follow from the header's.
+        /// </summary>
+        public void Voucher(int id, int voucherNo, DateTime date, decimal amount, int kind = 1)
+        {
+            Header(id, voucherNo, date, kind: kind);
+            Detail(id * 10 + 1, id, 1, 1101, amount);
+            Detail(id * 10 + 2, id, 2, 2101, -amount);
+        }
+
         public DataTable Query(string sql)
         {
             var table = new DataTable();

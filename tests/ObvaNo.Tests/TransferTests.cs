@@ -28,9 +28,7 @@ namespace ObvaNo.Tests
         {
             using (var staging = new Staging())
             {
-                staging.Header(1, 101, Today);
-                staging.Detail(1, 1, 1, 1101, 1500.25m);
-                staging.Detail(2, 1, 2, 2101, -1500.25m);
+                staging.Voucher(1, 101, Today, 1500.25m);
                 staging.Insert("JournalVoucherHeader", new { ID = 2, VoucherNo = 102, BranchCode = 2, VoucherDate = Today, JournalVoucherKindID = 1, IsTransferred = false });
                 staging.Detail(3, 2, 1, 1101, 70m, 100002, 2);
                 staging.Detail(4, 2, 2, 2101, -70m, 3000000001, 2);
@@ -117,12 +115,8 @@ namespace ObvaNo.Tests
         {
             using (var staging = new Staging())
             {
-                staging.Header(1, 201, Today);
-                staging.Detail(1, 1, 1, 1101, 3m);
-                staging.Detail(2, 1, 2, 2101, -3m);
-                staging.Header(2, 201, Today);
-                staging.Detail(3, 2, 1, 1101, 4m);
-                staging.Detail(4, 2, 2, 2101, -4m);
+                staging.Voucher(1, 201, Today, 3m);
+                staging.Voucher(2, 201, Today, 4m);
 
                 string log = staging.Run();
 
@@ -155,12 +149,8 @@ namespace ObvaNo.Tests
         {
             using (var staging = new Staging())
             {
-                staging.Header(1, 101, Today, kind: 99);
-                staging.Detail(1, 1, 1, 1101, 1m);
-                staging.Detail(2, 1, 2, 2101, -1m);
-                staging.Header(2, 102, Today);
-                staging.Detail(3, 2, 1, 1101, 2m);
-                staging.Detail(4, 2, 2, 2101, -2m);
+                staging.Voucher(1, 101, Today, 1m, kind: 99);
+                staging.Voucher(2, 102, Today, 2m);
 
                 string log = staging.Run();
 
@@ -176,9 +166,7 @@ namespace ObvaNo.Tests
         {
             using (var staging = new Staging())
             {
-                staging.Header(1, 101, Today);
-                staging.Detail(1, 1, 1, 1101, 1m);
-                staging.Detail(2, 1, 2, 2101, -1m);
+                staging.Voucher(1, 101, Today, 1m);
 
                 string log = staging.Run("Password", "30303030");
 
@@ -195,9 +183,7 @@ namespace ObvaNo.Tests
             using (var staging = new Staging())
             {
                 DateTime lastYear = Today.AddYears(-1);
-                staging.Header(1, 101, lastYear);
-                staging.Detail(1, 1, 1, 1101, 6m);
-                staging.Detail(2, 1, 2, 2101, -6m);
+                staging.Voucher(1, 101, lastYear, 6m);
 
                 staging.Run();
 
