@@ -148,7 +148,7 @@ namespace AccountingServices
                     throw new FaultException<ServiceFault>(
                         new ObvaNo.Framework.WcfUtil.BusinessMessageFault(new ArgumentException("Unknown journal voucher kind."), "JournalVoucherKindNotFound", voucher.JournalVoucherKindID),
                         "Unknown journal voucher kind.");
-                decimal balance = Prices(voucher).Sum();
+                decimal balance = Rows(voucher).Sum(row => row.Item1);
                 if (balance != 0)
                     return new GenericResponse
                     {
@@ -160,21 +160,23 @@ namespace AccountingServices
             {
                 voucher.ID = saved.Count + 1;
                 saved.Add(voucher);
-                List<decimal> prices = Prices(voucher);
-                List<decimal> foreign = (voucher.JournalVoucherDetailList ?? new List<JournalVoucherDetail>()).Where(d => d.CurrencyID.HasValue).Select(d => d.CurrencyPrice)
-                    .Concat((voucher.DetailJournalVoucherDetailList ?? new List<DetailJournalVoucherDetail>()).Where(d => d.CurrencyID.HasValue).Select(d => d.CurrencyPrice)).ToList();
+                var rows = Rows(voucher);
+                List<decimal> foreign = rows.Where(row => row.Item2.HasValue).Select(row => row.Item3).ToList();
                 Console.WriteLine(string.Format(CultureInfo.InvariantCulture,
                     "Saved voucher {0}: branch {1}, fiscal year {2}, voucher no {3}, date {4:yyyy-MM-dd}, {5} rows, total debit {6:0.##}, {7} currency rows, foreign total {8:0.##}",
-                    voucher.ID, voucher.BranchID, voucher.FiscalYear, voucher.VoucherNo, voucher.VoucherDate, prices.Count, prices.Where(p => p > 0).Sum(),
+                    voucher.ID, voucher.BranchID, voucher.FiscalYear, voucher.VoucherNo, voucher.VoucherDate, rows.Count, rows.Where(row => row.Item1 > 0).Sum(row => row.Item1),
                     foreign.Count, foreign.Sum()));
             }
             return null;
         }
 
-        private static List<decimal> Prices(JournalVoucherHeader voucher)
+        /// <summary>
+        /// The rows of either detail list, as price, currency ID and foreign price.
+        /// </summary>
+        private static List<Tuple<decimal, int?, decimal>> Rows(JournalVoucherHeader voucher)
         {
-            return (voucher.JournalVoucherDetailList ?? new List<JournalVoucherDetail>()).Select(d => d.Price)
-                .Concat((voucher.DetailJournalVoucherDetailList ?? new List<DetailJournalVoucherDetail>()).Select(d => d.Price)).ToList();
+            return (voucher.JournalVoucherDetailList ?? new List<JournalVoucherDetail>()).Select(d => Tuple.Create(d.Price, d.CurrencyID, d.CurrencyPrice))
+                .Concat((voucher.DetailJournalVoucherDetailList ?? new List<DetailJournalVoucherDetail>()).Select(d => Tuple.Create(d.Price, d.CurrencyID, d.CurrencyPrice))).ToList();
         }
     }
 }
