@@ -78,6 +78,9 @@ namespace ObvaNo.Tests
             DataTable read = importer.ReadExcelFile();
             Assert.Equal(new[] { "Code", "Count" }, read.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
             Assert.Equal(new object[] { "8", "4" }, read.Rows[1].ItemArray);
+            DataTable secondColumn = new ExcelImporterOpenXml(file, "Items", true).ReadExcelFile(new[] { 2 });
+            Assert.Equal(new[] { "F2" }, secondColumn.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal(new object[] { "Count", "3", "4" }, secondColumn.Rows.Cast<DataRow>().Select(r => r["F2"]));
             using (IDataReader reader = new ExcelImporterOpenXml(file).GetDataReader())
             {
                 Assert.True(reader.Read());
@@ -114,6 +117,9 @@ namespace ObvaNo.Tests
             string file = TempFile(".xlsx");
             ExcelExporterOpenXml.CreateExcelDocument(dataSet, file, columns);
             Assert.Equal(new[] { "A1 one", "C1 three", "A2 1", "C2 3" }, Cells(file).SelectMany(row => row.Select(c => c.Key + " " + c.Value)));
+            DataTable read = new ExcelImporterOpenXml(file).ReadExcelFile();
+            Assert.Equal(new[] { "one", "three" }, read.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal(new object[] { "1", "3" }, read.Rows[0].ItemArray);
 
             var wide = new DataTable("Wide");
             for (int i = 0; i < 703; i++)

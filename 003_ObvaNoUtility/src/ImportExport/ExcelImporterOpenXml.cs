@@ -135,6 +135,8 @@ namespace ObvaNo.Utility.ImportExport
                 int minRow = sheetData.Elements<Row>().Min(r => (int)r.RowIndex.Value) - 1;
                 int rowNumber = minRow - 1;
                 int firstDataRow = _FirstDataRow - 1;
+                // The column that the first row read made for each column number.
+                Dictionary<int, DataColumn> columns = new Dictionary<int, DataColumn>();
 
                 foreach (Row row in sheetData.Elements<Row>())
                 {
@@ -152,17 +154,17 @@ namespace ObvaNo.Utility.ImportExport
                         {
                             foreach (Cell cell in row.Elements<Cell>())
                             {
+                                int columnNumber = this.GetColumnNumber(cell.CellReference);
                                 if (_AddColumnNumberHeader)
                                 {
-                                    int columnNumber = this.GetColumnNumber(cell.CellReference);
                                     if (columnsToRead != null && columnsToRead.Count() > 0)
                                         if (!columnsToRead.Contains(columnNumber))
                                             continue;
 
-                                    result.Columns.Add(string.Format("F{0}", columnNumber));
+                                    columns[columnNumber] = result.Columns.Add(string.Format("F{0}", columnNumber));
                                 }
                                 else
-                                    result.Columns.Add(GetCellValue(document, cell));
+                                    columns[columnNumber] = result.Columns.Add(GetCellValue(document, cell));
                             }
                             // With text headers this row is only the header; with numbered headers
                             // it is also read as data.
@@ -182,11 +184,14 @@ namespace ObvaNo.Utility.ImportExport
                                 if (!columnsToRead.Contains(columnNumber))
                                     continue;
                             }
+                            DataColumn column;
+                            if (!columns.TryGetValue(GetColumnNumber(cell.CellReference), out column))
+                                continue;
                             k++;
                             if (string.IsNullOrEmpty(col))
                                 h++;
                             else
-                                dataRow[GetColumnNumber(cell.CellReference) - 1] = CorrectDecimalDigits(col);
+                                dataRow[column] = CorrectDecimalDigits(col);
                         }
 
                         // h counts the empty cells among the k cells that were kept; a row is
