@@ -178,14 +178,14 @@ namespace ObvaNo.Utility.ImportExport
                         foreach (Cell cell in row.Elements<Cell>())
                         {
                             string col = GetCellValue(document, cell);
+                            int columnNumber = GetColumnNumber(cell.CellReference);
                             if (columnsToRead != null && columnsToRead.Count() > 0)
                             {
-                                int columnNumber = GetColumnNumber(cell.CellReference);
                                 if (!columnsToRead.Contains(columnNumber))
                                     continue;
                             }
                             DataColumn column;
-                            if (!columns.TryGetValue(GetColumnNumber(cell.CellReference), out column))
+                            if (!columns.TryGetValue(columnNumber, out column))
                                 continue;
                             k++;
                             if (string.IsNullOrEmpty(col))
