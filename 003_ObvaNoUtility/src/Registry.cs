@@ -23,6 +23,7 @@ namespace ObvaNo.Utility
             }
 
             borhanKey.SetValue(key, value);
+            borhanKey.Close();
         }
 
         public static void ResetValue(string key)
@@ -35,6 +36,7 @@ namespace ObvaNo.Utility
 
             // The false argument makes deleting a missing value a no-op instead of throwing.
             borhanKey.DeleteValue(key, false);
+            borhanKey.Close();
         }
 
         public static object GetValue(string key)
@@ -51,6 +53,7 @@ namespace ObvaNo.Utility
             {
                 objToReturn = borhanKey.GetValue(key);
             }
+            borhanKey.Close();
 
             return objToReturn;
         }

@@ -19,11 +19,12 @@ namespace ObvaNo.Utility
         {
             // Overwrites an existing file at filePath.
             XmlSerializer serializer = new XmlSerializer(typeof(T));
-            // If Serialize throws, Close is never reached and the file stays open until the writer
-            // is finalized.
-            StreamWriter writer = new StreamWriter(filePath);
-            serializer.Serialize(writer, entity);
-            writer.Close();
+            // The using block closes the file even when Serialize throws.
+            using (StreamWriter writer = new StreamWriter(filePath))
+            {
+                serializer.Serialize(writer, entity);
+                writer.Close();
+            }
         }
 
         /// <summary>
@@ -40,10 +41,12 @@ namespace ObvaNo.Utility
             XmlSerializer serializer = new XmlSerializer(typeof(T));
             if (File.Exists(filePath))
             {
-                // Same as in WriteToFile: an exception from Deserialize leaves the reader open.
-                StreamReader streamReader = new StreamReader(filePath);
-                entity = (T)serializer.Deserialize(streamReader);
-                streamReader.Close();
+                // As in WriteToFile, the file is closed even when Deserialize throws.
+                using (StreamReader streamReader = new StreamReader(filePath))
+                {
+                    entity = (T)serializer.Deserialize(streamReader);
+                    streamReader.Close();
+                }
             }
             return entity;
         }

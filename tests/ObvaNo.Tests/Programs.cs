@@ -67,6 +67,23 @@ namespace ObvaNo.Tests
             return Process.Start(info);
         }
 
+        /// <summary>
+        /// Runs an action with the named culture as the thread's current culture.
+        /// </summary>
+        public static void InCulture(string name, Action action)
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(name);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         public static bool WaitFor(Func<bool> condition, int seconds)
         {
             var watch = Stopwatch.StartNew();

@@ -37,7 +37,7 @@ namespace ObvaNo.Tests
         {
             using (var document = SpreadsheetDocument.Open(file, false))
             {
-                var sheet = document.WorkbookPart.WorksheetParts.First().Worksheet;
+                var sheet = ((WorksheetPart)document.WorkbookPart.GetPartById(document.WorkbookPart.Workbook.Descendants<Sheet>().First().Id)).Worksheet;
                 return sheet.Descendants<Row>().Select(row => row.Elements<Cell>()
                     .Select(c => new KeyValuePair<string, string>(c.CellReference == null ? null : c.CellReference.Value, c.InnerText)).ToList()).ToList();
             }
@@ -87,13 +87,29 @@ namespace ObvaNo.Tests
                 Assert.Equal("pen", reader["Name"]);
             }
 
+            // A sheet whose first stored row is below row 1 has its header in that row.
+            string shifted = TempFile(".xlsx");
+            File.Copy(file, shifted);
+            using (var document = SpreadsheetDocument.Open(shifted, true))
+                foreach (Row row in document.WorkbookPart.WorksheetParts.SelectMany(p => p.Worksheet.Descendants<Row>()))
+                    row.RowIndex = row.RowIndex.Value + 2u;
+            Assert.Equal(new object[] { "8", "4" }, new ExcelImporterOpenXml(shifted, "Items").ReadExcelFile().Rows[1].ItemArray);
+
+            // Numbers are written and read with a dot where the culture's decimal separator is a comma.
             var products = new List<Product> { new Product { Name = "ink", Code = 5, Price = 2.5m } };
             var columns = new List<ColumnInfo> { new ColumnInfo { Name = "Name", PersianName = "نام" }, new ColumnInfo { Name = "Price", PersianName = "بها" } };
-            string listFile = TempFile(".xlsx");
-            File.WriteAllBytes(listFile, ExcelExporterOpenXml.GetExcelDocument(products, columns, "Products"));
-            DataTable listRead = new ExcelImporterOpenXml(listFile, "Products").ReadExcelFile();
+            string listFile = TempFile(".xlsx"), tableFile = TempFile(".xlsx");
+            DataTable listRead = null, tableRead = null;
+            Programs.InCulture("de-DE", () =>
+            {
+                File.WriteAllBytes(listFile, ExcelExporterOpenXml.GetExcelDocument(products, columns, "Products"));
+                listRead = new ExcelImporterOpenXml(listFile, "Products").ReadExcelFile();
+                ExcelExporterOpenXml.CreateExcelDocument(products, tableFile);
+                tableRead = new ExcelImporterOpenXml(tableFile).ReadExcelFile();
+            });
             Assert.Equal(new[] { "نام", "بها" }, listRead.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
             Assert.Equal(new object[] { "ink", "2.5" }, listRead.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "ink", "5", "2.5" }, tableRead.Rows[0].ItemArray);
 
             string headerFile = TempFile(".xlsx");
             ExcelExporterOpenXml.CreateExcelFile(headerFile, "Empty", new List<string> { "A", "B", "C" });
@@ -127,6 +143,9 @@ namespace ObvaNo.Tests
             string wideFile = TempFile(".xlsx");
             ExcelExporterOpenXml.CreateExcelDocument(wide, wideFile);
             Assert.Equal("F703", new ExcelImporterOpenXml(wideFile).GetExcelSchema().Last().Title);
+            // The exported table is handed back free: it can be exported again and joined to a set.
+            Assert.NotEmpty(ExcelExporterOpenXml.GetExcelDocument(wide));
+            new DataSet().Tables.Add(wide);
         }
 
         [Fact]
@@ -135,20 +154,36 @@ namespace ObvaNo.Tests
             string template = TempFile(".xlsx");
             var report = Table("Report", "Name", "Code");
             report.Rows.Add("gross", 0);
-            ExcelExporterOpenXml.CreateExcelDocument(report, template);
+            var dataSet = new DataSet();
+            dataSet.Tables.Add(report);
+            dataSet.Tables.Add(Table("Notes", "Name"));
+            ExcelExporterOpenXml.CreateExcelDocument(dataSet, template, null);
             using (var document = SpreadsheetDocument.Open(template, true))
             {
-                document.WorkbookPart.Workbook.AppendChild(new DefinedNames(new DefinedName { Name = "TotalAmount", Text = "Report!$B$3" }));
+                document.WorkbookPart.Workbook.AppendChild(new DefinedNames(
+                    new DefinedName { Name = "TotalAmount", Text = "Report!$B$3" }, new DefinedName { Name = "NoteTitle", Text = "Notes!$A$2" }));
                 document.WorkbookPart.Workbook.Save();
+                foreach (WorksheetPart part in document.WorkbookPart.WorksheetParts)
+                    part.Worksheet.Descendants<Row>().First().Append(new Cell { CellReference = "Z1", CellFormula = new CellFormula("1+1") });
             }
 
-            MemoryStream filled = new ExcelUtility().SetExcelBookmarkValue(new Dictionary<string, string> { { "A2", "net" }, { "TotalAmount", "1250" } }, template);
+            // Cell addresses are on the first sheet, whichever defined name came before them.
+            MemoryStream filled = new ExcelUtility().SetExcelBookmarkValue(new Dictionary<string, string>
+            {
+                { "A2", "net" }, { "TotalAmount", "1250" }, { "NoteTitle", "memo" }, { "AA2", "y" }, { "C2", "x" }, { "A5", "five" }, { "A4", "four" }
+            }, template);
 
             string file = TempFile(".xlsx");
             File.WriteAllBytes(file, filled.ToArray());
             DataTable read = new ExcelImporterOpenXml(file, addColumnNumberHeader: true).ReadExcelFile();
             Assert.Equal("net", read.Rows[1]["F1"]);
             Assert.Equal("1250", read.Rows[2]["F2"]);
+            Assert.Equal("memo", new ExcelImporterOpenXml(file, "Notes", true).ReadExcelFile().Rows[1]["F1"]);
+            // New rows and cells stand in their order in the sheet.
+            Assert.Equal(new[] { "A1 B1 Z1", "A2 B2 C2 AA2", "B3", "A4", "A5" }, Cells(file).Select(row => string.Join(" ", row.Select(c => c.Key))));
+            using (var document = SpreadsheetDocument.Open(file, false))
+                Assert.All(document.WorkbookPart.WorksheetParts.SelectMany(p => p.Worksheet.Descendants<CellFormula>()),
+                    formula => Assert.True(formula.CalculateCell != null && formula.CalculateCell.Value));
         }
 
         [Fact]
@@ -171,6 +206,8 @@ namespace ObvaNo.Tests
             Assert.Equal("Data Source=x", crypto.Decrypt(des, "12345678", "abcdefgh"));
             string aes = crypto.Encrypt("secret", "1234567890abcdef", "abcdefghijklmnop", null, EncryptionStandard.AES);
             Assert.Equal("secret", crypto.Decrypt(aes, "1234567890abcdef", "abcdefghijklmnop", null, EncryptionStandard.AES));
+            var latin = System.Text.Encoding.GetEncoding("iso-8859-1");
+            Assert.Equal("café", crypto.Decrypt(crypto.Encrypt("café", "12345678", "abcdefgh", latin), "12345678", "abcdefgh", latin));
             Assert.Equal("secret", crypto.Decrypt(crypto.Encrypt("secret")));
             Assert.Equal(crypto.Encrypt("secret"), crypto.Encrypt("secret", FingerPrint.Key8()));
         }

@@ -91,8 +91,8 @@ namespace ObvaNo.Utility.ImportExport
                 DataRow dr = tblResult.NewRow();
                 foreach (PropertyInfo info in typeof(T).GetProperties())
                 {
-                    // Only reference-like types (string, arrays) and Nullable<T> can yield null
-                    // here, so only they get the DBNull substitution.
+                    // Reference types and Nullable<T> can yield null here, so they get the DBNull
+                    // substitution.
                     if (IsNullableType(info.PropertyType))
                         dr[info.Name] = info.GetValue(item, null) ?? DBNull.Value;
                     else
@@ -158,12 +158,11 @@ namespace ObvaNo.Utility.ImportExport
             return returnType;
         }
         /// <summary>
-        /// True for types whose values can be null: string, arrays and Nullable&lt;T&gt;.
+        /// True for types whose values can be null: reference types and Nullable&lt;T&gt;.
         /// </summary>
         private static bool IsNullableType(Type type)
         {
-            return (type == typeof(string) ||
-                    type.IsArray ||
+            return (!type.IsValueType ||
                     (type.IsGenericType && type.GetGenericTypeDefinition().Equals(typeof(Nullable<>))));
         }
     }

@@ -90,11 +90,18 @@ namespace ObvaNo.Utility.ImportExport
         {
             System.Data.DataSet dataSet = new System.Data.DataSet();
             // A DataTable can belong to only one DataSet, so passing a table already in another
-            // set throws here.
+            // set throws here. The table leaves this set again once written.
             dataSet.Tables.Add(dataTable);
 
-            return CreateExcelDocument(dataSet, excelFilePath,
-                DataTableConverter.GetColumnInfoList(dataTable));
+            try
+            {
+                return CreateExcelDocument(dataSet, excelFilePath,
+                    DataTableConverter.GetColumnInfoList(dataTable));
+            }
+            finally
+            {
+                dataSet.Tables.Clear();
+            }
         }
 
         public static bool CreateExcelDocument<T>(List<T> list, string excelFilePath)
@@ -185,10 +192,11 @@ namespace ObvaNo.Utility.ImportExport
         public static byte[] GetExcelDocument(System.Data.DataTable dataTable)
         {
             byte[] bytes = null;
+            DataSet dataSet = new System.Data.DataSet();
             try
             {
-                DataSet dataSet = new System.Data.DataSet();
-                // As above, the table must not already belong to another DataSet.
+                // As above, the table must not already belong to another DataSet, and leaves
+                // this one once written.
                 dataSet.Tables.Add(dataTable);
 
                 using (MemoryStream stream = new MemoryStream())
@@ -214,6 +222,10 @@ namespace ObvaNo.Utility.ImportExport
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                dataSet.Tables.Clear();
             }
             return bytes;
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using DocumentFormat.OpenXml;
@@ -131,10 +132,10 @@ namespace ObvaNo.Utility.ImportExport
                 WorksheetPart worksheetPart = (WorksheetPart)workbookPart.GetPartById(sheet.Id);
                 SheetData sheetData = worksheetPart.Worksheet.Elements<SheetData>().First();
                 // Rows with no cells are often absent from the XML, so the counter below counts
-                // the rows present rather than Excel row numbers.
+                // the rows present rather than Excel row numbers, from the first stored row on.
                 int minRow = sheetData.Elements<Row>().Min(r => (int)r.RowIndex.Value) - 1;
                 int rowNumber = minRow - 1;
-                int firstDataRow = _FirstDataRow - 1;
+                int firstDataRow = minRow + _FirstDataRow - 1;
                 // The column that the first row read made for each column number.
                 Dictionary<int, DataColumn> columns = new Dictionary<int, DataColumn>();
 
@@ -216,7 +217,7 @@ namespace ObvaNo.Utility.ImportExport
                 return cell.InlineString == null ? string.Empty : cell.InlineString.InnerText;
 
             SharedStringTablePart sstpart = doc.WorkbookPart.SharedStringTablePart;
-            string value = cell.CellValue.InnerXml;
+            string value = cell.CellValue.InnerText;
 
             if (cell.DataType != null && cell.DataType.Value == CellValues.SharedString)
             {
@@ -236,10 +237,10 @@ namespace ObvaNo.Utility.ImportExport
         private string CorrectDecimalDigits(string input)
         {
             decimal number;
-            // TryParse uses the current culture, so a dot is read as the decimal separator only
-            // where the culture uses one.
-            if (input.IndexOf('.') > -1 && decimal.TryParse(input, out number))
-                return String.Format("{0:0.#######}", number);
+            // Cell values are written with the invariant culture, so the dot is read as the decimal
+            // separator whatever the current culture.
+            if (input.IndexOf('.') > -1 && decimal.TryParse(input, NumberStyles.Number, CultureInfo.InvariantCulture, out number))
+                return String.Format(CultureInfo.InvariantCulture, "{0:0.#######}", number);
             else
                 return input;
         }

@@ -49,7 +49,7 @@ namespace ObvaNo.Utility.ImportExport
                 DefinedName name = null;
 
                 List<Sheet> bookmarkSheet = excelPackage.WorkbookPart.Workbook.Descendants<Sheet>().ToList();
-                string sheetName = bookmarkSheet.First().Name;
+                string sheetName = null;
                 string cellReference = null;
                 UInt32 cellRowIndex = 0;
 
@@ -66,6 +66,8 @@ namespace ObvaNo.Utility.ImportExport
                         // "'My Sheet'!$B$3" this gives "'My Sheet'".
                         sheetName = name.Text.Substring(0, name.Text.IndexOf("!"));
                     }
+                    else
+                        sheetName = bookmarkSheet.First().Name; // a cell address is on the first sheet
                     // Sheet names are compared with spaces removed, and quotes are stripped from
                     // the defined-name side.
                     Sheet sheet = excelPackage.WorkbookPart.Workbook.Descendants<Sheet>().FirstOrDefault(P => P.Name.Value.Replace(" ", "") == sheetName.Replace(" ", "").Replace("'", ""));
@@ -120,10 +122,10 @@ namespace ObvaNo.Utility.ImportExport
                         cell.CellValue = new CellValue(item.Value);
                     }
                 }
-                //Recalculation Cells
+                //Recalculation Cells of every sheet, as formulas may read the cells written on any sheet
                 if (worksheet != null)
                 {
-                    foreach (Cell recalCell in worksheet.Descendants<Cell>().Where(c => c.CellFormula != null))
+                    foreach (Cell recalCell in wbPart.WorksheetParts.SelectMany(p => p.Worksheet.Descendants<Cell>()).Where(c => c.CellFormula != null))
                     {
                         recalCell.CellFormula.CalculateCell = DocumentFormat.OpenXml.BooleanValue.FromBoolean(true);
                     }
@@ -153,7 +155,7 @@ namespace ObvaNo.Utility.ImportExport
 
         /// <summary>
         /// Returns the existing cell at columnName+rowIndex, or creates it. A missing row is
-        /// appended at the end of the SheetData.
+        /// inserted before the first row with a greater index.
         /// </summary>
         static Cell InsertCellInWorksheet(string columnName, uint rowIndex, WorksheetPart worksheetPart)
         {
@@ -170,7 +172,7 @@ namespace ObvaNo.Utility.ImportExport
             else
             {
                 row = new Row() { RowIndex = rowIndex };
-                sheetData.Append(row);
+                sheetData.InsertBefore(row, sheetData.Elements<Row>().FirstOrDefault(r => r.RowIndex > rowIndex));
             }
 
             // If there is not a cell with the specified column name, insert one.  
@@ -183,12 +185,14 @@ namespace ObvaNo.Utility.ImportExport
             {
                 // Cells must be in sequential order according to CellReference. Determine where to insert the new cell.
                 Cell refCell = null;
-                // Finds the first cell whose reference compares greater than the new one, ignoring
-                // case. When there is none, refCell stays null and the new cell goes at the end of
-                // the row.
+                // Finds the first cell whose column comes after the new one: a longer reference in
+                // the same row has more column letters, and one of the same length compares
+                // greater ignoring case. When there is none, refCell stays null and the new cell
+                // goes at the end of the row.
                 foreach (Cell cell1 in row.Elements<Cell>())
                 {
-                    if (string.Compare(cell1.CellReference.Value, cellReference, true) > 0)
+                    if (cell1.CellReference.Value.Length > cellReference.Length ||
+                        (cell1.CellReference.Value.Length == cellReference.Length && string.Compare(cell1.CellReference.Value, cellReference, true) > 0))
                     {
                         refCell = cell1;
                         break;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Collections;
+using System.Globalization;
 using System.Reflection;
 using System.IO;
 using DocumentFormat.OpenXml;
@@ -181,7 +182,7 @@ namespace ObvaNo.Utility.ImportExport
                             value = dataRow.ItemArray[columnIndex];
 
                         if (IsNumber(value))
-                            WriteCellValueSax(writer, value.ToString(), CellValues.Number, columnNames[columnIndex] + rowNumber.ToString());
+                            WriteCellValueSax(writer, Convert.ToString(value, CultureInfo.InvariantCulture), CellValues.Number, columnNames[columnIndex] + rowNumber.ToString());
                         else
                         {
                             // Dates are written as text in the local calendar and not as Excel
@@ -284,7 +285,7 @@ namespace ObvaNo.Utility.ImportExport
                             s = value.ToString();
 
                         if (IsNumber(value))
-                            WriteCellValueSax(writer, s, CellValues.Number, columnNames[columnIndex] + rowNumber.ToString());
+                            WriteCellValueSax(writer, Convert.ToString(value, CultureInfo.InvariantCulture), CellValues.Number, columnNames[columnIndex] + rowNumber.ToString());
                         else
                             WriteCellValueSax(writer, s, CellValues.InlineString, columnNames[columnIndex] + rowNumber.ToString());
 
@@ -355,14 +356,14 @@ namespace ObvaNo.Utility.ImportExport
                         decimal decValue;
                         // Fractional values are cut, not rounded, to 4 places: 3.14159 becomes
                         // 3.1415 and −2.71828 becomes −2.7182. They get style 2, while whole
-                        // numbers get style 1.
-                        if (decimal.TryParse(cellValue, out decValue))
+                        // numbers get style 1. Cell values always take the invariant culture's dot.
+                        if (decimal.TryParse(cellValue, NumberStyles.Number, CultureInfo.InvariantCulture, out decValue))
                             if (decValue % 1 != 0)
                             {
                                 int toDecimals = 4;
                                 var factor = (decimal)Math.Pow(10, toDecimals);
                                 var truncatedNumber = Math.Truncate(decValue * factor) / factor;
-                                cellValue = truncatedNumber.ToString();
+                                cellValue = truncatedNumber.ToString(CultureInfo.InvariantCulture);
                                 writer.WriteStartElement(new Cell() { CellReference = cellReference, DataType = dataType, StyleIndex = 2 });
                             }
                             else

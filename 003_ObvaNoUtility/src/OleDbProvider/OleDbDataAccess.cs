@@ -81,7 +81,7 @@ namespace ObvaNo.Utility.OleDbProvider
         {
             try
             {
-                _oleConn = null;
+                ConnectionClose();
                 _oleConn = new OleDbConnection(OleDbConnectionString());
                 _oleConn.Open();
             }
@@ -198,7 +198,7 @@ namespace ObvaNo.Utility.OleDbProvider
         {
             try
             {
-                string quieryStr = string.Format("INSERT INTO {0}({1}) VALUES({2})",
+                string quieryStr = string.Format("INSERT INTO [{0}]({1}) VALUES({2})",
                                                  OleDbEntityName,
                                                  GenerateListOfColumns(fieldList),
                                                  GenerateListOfValue(valueList));
@@ -220,7 +220,7 @@ namespace ObvaNo.Utility.OleDbProvider
         {
             try
             {
-                string quieryStr = string.Format("INSERT INTO {0}  VALUES({1})",
+                string quieryStr = string.Format("INSERT INTO [{0}]  VALUES({1})",
                                                  OleDbEntityName,
                                                  GenerateListOfValue(valueList));
 
@@ -313,6 +313,7 @@ namespace ObvaNo.Utility.OleDbProvider
             switch (GetVersion())
             {
                 case 10:
+                case 11:
                     if (OleDbUserName == null)
                     { result = string.Format("Provider=Microsoft.Jet.OLEDB.4.0; Data Source={0}; User Id=admin;Password=;", OleDbFilePath); }
                     else
@@ -411,7 +412,7 @@ namespace ObvaNo.Utility.OleDbProvider
                 }
                 else
                 {
-                    if (value.ToString() == string.Empty)
+                    if (value == null || value.ToString() == string.Empty)
                         command.Parameters.AddWithValue("?", DBNull.Value);
                     else
                         command.Parameters.AddWithValue("?", value.ToString());
@@ -432,6 +433,7 @@ namespace ObvaNo.Utility.OleDbProvider
                 if (registryKey != null)
                 {
                     excelPath = registryKey.GetValue(string.Empty).ToString();
+                    registryKey.Close();
                 }
 
                 registryKey = Microsoft.Win32.Registry.LocalMachine;

@@ -98,8 +98,12 @@ namespace ObvaNo.Utility.Security.Cryptography
 
             memoryStream.Write(toDecryptArray, 0, toDecryptArray.Length);
             memoryStream.Position = 0;
-            string returnValue = new StreamReader(cryptoStream).ReadToEnd();
-            cryptoStream.Close();
+            string returnValue;
+            using (cryptoStream)
+            {
+                returnValue = new StreamReader(cryptoStream, encoding).ReadToEnd();
+                cryptoStream.Close();
+            }
 
             return returnValue;
         }
