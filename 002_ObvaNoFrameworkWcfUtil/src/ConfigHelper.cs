@@ -409,11 +409,12 @@ namespace ObvaNo.Framework.WcfUtil
             {                
                 Uri baseAddress = new Uri(GetWebServiceAddress(implementedContracts,root));
                 host = new ServiceHost(serviceType);
+                // The web service is public: its callers get no internal exception details.
                 ServiceDebugBehavior debug = host.Description.Behaviors.Find<ServiceDebugBehavior>();
                 if (debug == null)
-                    host.Description.Behaviors.Add(new ServiceDebugBehavior() { IncludeExceptionDetailInFaults = true });
+                    host.Description.Behaviors.Add(new ServiceDebugBehavior() { IncludeExceptionDetailInFaults = false });
                 else
-                    debug.IncludeExceptionDetailInFaults = true;
+                    debug.IncludeExceptionDetailInFaults = false;
                 ServiceMetadataBehavior metadataBehavior = host.Description.Behaviors.Find<ServiceMetadataBehavior>();
                 Binding mexBinding;
                 Binding httpBinding;

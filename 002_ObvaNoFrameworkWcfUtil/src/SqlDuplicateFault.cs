@@ -28,7 +28,7 @@ namespace ObvaNo.Framework.WcfUtil
             // Violation of PRIMARY KEY constraint 'PK_EFluzReceivedEInvoices'. Cannot insert duplicate key in object 'dbo.EFluzReceivedEInvoices'.
             // Violation of PRIMARY KEY constraint 'PK_EFluzReceivedEInvoices'. Cannot insert duplicate key in object 'dbo.EFluzReceivedEInvoices'. The duplicate key value is (NSS , 1002, NSS0000000036795).
 
-            if (exp.Message.ToLower().Contains("violation of primary key constraint"))
+            if (exp.Message.ToLowerInvariant().Contains("violation of primary key constraint"))
             {
                 // For "Violation of PRIMARY KEY constraint 'PK_X'. Cannot insert duplicate key in
                 // object 'dbo.T'." msg[1] is "PK_X" and msg[3] "dbo.T", giving SchemaName "dbo".
@@ -37,7 +37,7 @@ namespace ObvaNo.Framework.WcfUtil
                 SchemaName = msg[3].Substring(0, msg[3].IndexOf("."));
                 IndexName = msg[1];
             }
-            else if (exp.Message.ToLower().Contains("violation of unique key constraint"))
+            else if (exp.Message.ToLowerInvariant().Contains("violation of unique key constraint"))
             {
                 string[] msg = exp.Message.Split(new string[] { "'" }, StringSplitOptions.RemoveEmptyEntries);
 

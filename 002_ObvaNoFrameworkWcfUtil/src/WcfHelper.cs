@@ -40,18 +40,18 @@ namespace ObvaNo.Framework.WcfUtil
                     {
                         wcfRootElement = ServiceModelSectionGroup.GetSectionGroup(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None));
                     }
-                    catch
+                    catch (Exception exeConfigError)
                     {
                         // In case the Application type was BindToFile and the ConfigurationManager did not manage to open the *.config,
                         // try to open the Web.config.
                         // Sometimes Application type might wrongly be detected as BindToFile. Hence we need this part.
                         try
                         {
-                            // When both the exe config and the web config fail, wcfRootElement
-                            // stays null, and every later lookup throws NullReferenceException.
+                            // When both the exe config and the web config fail, the exe config's
+                            // error escapes as described above.
                             wcfRootElement = ServiceModelSectionGroup.GetSectionGroup(WebConfigurationManager.OpenWebConfiguration("~/"));
                         }
-                        catch { }
+                        catch { throw exeConfigError; }
                     }
                 }
                 else
@@ -197,7 +197,9 @@ namespace ObvaNo.Framework.WcfUtil
                 // left untouched.
                 if (channel.State == CommunicationState.Opened || channel.State == CommunicationState.Opening)
                 {
-                    channel.Close();
+                    // A channel whose Close fails is aborted, so that it is released all the same.
+                    try { channel.Close(); }
+                    catch { channel.Abort(); throw; }
                     channel.Dispose();
                 }
                 else if (channel.State == CommunicationState.Faulted)
@@ -235,7 +237,10 @@ namespace ObvaNo.Framework.WcfUtil
             if (channel != null)
             {
                 if (channel.State == CommunicationState.Opened || channel.State == CommunicationState.Opening)
-                    channel.Close();
+                {
+                    try { channel.Close(); }
+                    catch { channel.Abort(); throw; }
+                }
                 else if (channel.State == CommunicationState.Faulted)
                     channel.Abort();
             }

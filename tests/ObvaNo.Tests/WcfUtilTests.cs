@@ -29,6 +29,8 @@ namespace ObvaNo.Tests
             int agentAt = headers.FindHeader(Consts.UserInfoInspectorClientAgent, Consts.UserInfoInspectorNamespace);
             if (text == "fault")
                 throw new FaultException<ServiceFault>(new BusinessMessageFault(new BusinessMessageException("Template", 7)));
+            if (text == "crash")
+                throw new InvalidOperationException("internal detail");
             string token = tokenAt < 0 ? "none" : headers.GetHeader<Guid>(tokenAt).ToString();
             string agent = agentAt < 0 ? "none" : headers.GetHeader<ClientAgent>(agentAt).ClientHostName;
             return text + "|" + token + "|" + agent;
@@ -118,6 +120,7 @@ namespace ObvaNo.Tests
             var primaryKey = new SqlDuplicateFault(NewSqlException("Violation of PRIMARY KEY constraint 'PK_Bank'. Cannot insert duplicate key in object 'dbo.Bank'."));
             Assert.Equal("dbo", primaryKey.SchemaName);
             Assert.Equal("PK_Bank", primaryKey.IndexName);
+            Programs.InCulture("tr-TR", () => Assert.Equal("PK_Bank", new SqlDuplicateFault(NewSqlException("Violation of PRIMARY KEY constraint 'PK_Bank'. Cannot insert duplicate key in object 'dbo.Bank'.")).IndexName));
 
             var foreignKey = new SqlForeignKeyConstraintFault(NewSqlException("The DELETE statement conflicted with the REFERENCE constraint \"FK_A_B\". The conflict occurred in database \"Db\", table \"acc.A\", column 'BID'."));
             Assert.Equal("FK_A_B", foreignKey.ForeignKeyName);
@@ -166,6 +169,8 @@ namespace ObvaNo.Tests
             {
                 IEcho channel = WcfHelper.CreateChannel<IEcho>("Echo.Http");
                 Assert.Equal("hi|none|none", channel.Echo("hi"));
+                // An unexpected error reaches the caller without its details.
+                Assert.DoesNotContain("internal detail", Assert.ThrowsAny<FaultException>(() => channel.Echo("crash")).Message);
                 WcfHelper.DisposeClientChannel((object)channel);
                 Assert.Equal(CommunicationState.Closed, ((IClientChannel)channel).State);
             }
