@@ -122,6 +122,7 @@ namespace ObvaNo.VoucherInterfaces.Business
                 {
                     Console.WriteLine("Current row: " + i++.ToString());
                     success = true;
+                    bool voucherExists = false;
                     try
                     {
                         SetErrorLog(string.Format("-------------------------------- خواندن سند شماره {0} آغاز شد", journalVoucherHeaderTemp["VoucherNo"]));
@@ -204,9 +205,9 @@ namespace ObvaNo.VoucherInterfaces.Business
                                 {
                                     SetErrorLog(string.Format("کنترل تکراری نبودن اسناد"));
                                     // The duplicate check runs once per branch group. A group that
-                                    // already exists marks the whole staging header as transferred
-                                    // and moves on to the next group without being queued for
-                                    // saving.
+                                    // already exists moves on to the next group without being
+                                    // queued for saving; the staging header is marked transferred
+                                    // once every group is saved or found.
                                     if (!client.CheckVoucherExists(item, detailLevelLength))
                                     {
                                         _journalVoucherHeaderList.Add(item);
@@ -214,7 +215,7 @@ namespace ObvaNo.VoucherInterfaces.Business
                                     else
                                     {
                                         SetErrorLog(string.Format("سند شماره {0} در شعبه با کد {1} در سیستم وجود دارد.", journalVoucherHeaderTemp["VoucherNo"], item.BranchCode));
-                                        UpdateTemp(Convert.ToInt32(journalVoucherHeaderTemp["ID"]), connectionString);
+                                        voucherExists = true;
                                         Console.WriteLine("Voucher exists");
                                         // This continue moves to the next branch group of the same
                                         // staging header, not to the next staging row.
@@ -281,6 +282,8 @@ namespace ObvaNo.VoucherInterfaces.Business
 
                                 }
                             }
+                            else if (voucherExists)
+                                UpdateTemp(Convert.ToInt32(journalVoucherHeaderTemp["ID"]), connectionString);
                         }
                         else
                         {
@@ -300,11 +303,13 @@ namespace ObvaNo.VoucherInterfaces.Business
                         HandleException(exp, journalVoucherHeaderTemp);
                     }
                 }
-                SetToken(client.InnerChannel);
-                SetErrorLog(string.Format("حذف اسناد ارسال شده از تمپ"));
-                // The stored procedure runs once after all rows, whether or not individual rows
-                // failed.
-                DeleteTransferredVoucher(connectionString);
+                using (SetToken(client.InnerChannel))
+                {
+                    SetErrorLog(string.Format("حذف اسناد ارسال شده از تمپ"));
+                    // The stored procedure runs once after all rows, whether or not individual
+                    // rows failed.
+                    DeleteTransferredVoucher(connectionString);
+                }
                 Console.WriteLine("Finished.");
                 SetErrorLog("\r\n\t .خواندن اسناد پایان یافت");
             }

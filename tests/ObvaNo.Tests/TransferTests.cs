@@ -81,13 +81,19 @@ namespace ObvaNo.Tests
                 staging.Detail(4, 1, 4, 2101, -8m, branchCode: 2);
                 staging.Detail(5, 1, 5, 2101, -8m, branchCode: 2);
                 staging.Detail(6, 1, 6, 1101, 8m, branchCode: 2);
+                // Voucher 102 of branch 1 is saved by header 2; header 3 repeats it and adds an
+                // unbalanced branch 2, which is refused: header 3 waits for the next run.
+                staging.Voucher(2, 102, Today, 3m);
+                staging.Voucher(3, 102, Today, 3m);
+                staging.Detail(33, 3, 3, 1101, 9m, branchCode: 2);
 
                 staging.Run("BranchInDetail", "true");
 
-                Assert.Equal(2, staging.Saved.Count);
+                Assert.Equal(3, staging.Saved.Count);
                 Assert.Contains(staging.Saved, l => l.Contains("branch 1,") && l.Contains(", 2 rows, total debit 5,"));
                 Assert.Contains(staging.Saved, l => l.Contains("branch 2,") && l.Contains(", 4 rows, total debit 16,"));
-                Assert.Equal(0, Count(staging, "SELECT COUNT(*) FROM JournalVoucherHeader"));
+                Assert.Equal(3, Convert.ToInt32(staging.Query("SELECT ID FROM JournalVoucherHeader WHERE IsTransferred IS NULL").Rows[0][0]));
+                Assert.Equal(1, Count(staging, "SELECT COUNT(*) FROM JournalVoucherHeader"));
             }
         }
 

@@ -217,7 +217,7 @@ namespace ObvaNo.VoucherInterfaces.Business.JournalVoucherService
 
         [OperationContract]
         [FaultContract(typeof(ServiceFault))]
-        JournalVoucherHeader GetByFiscalYear(byte fiscalYear);
+        JournalVoucherHeader GetByFiscalYear(short fiscalYear);
 
         [OperationContract]
         [FaultContract(typeof(ServiceFault))]

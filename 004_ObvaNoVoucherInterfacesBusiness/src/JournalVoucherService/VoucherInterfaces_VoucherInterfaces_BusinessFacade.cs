@@ -460,7 +460,7 @@ namespace ObvaNo.VoucherInterfaces.Business.JournalVoucherService {
             return base.Channel.GetByJournalVoucherKindID(journalVoucherKindID);
         }
         
-        public ObvaNo.VoucherInterfaces.Business.JournalVoucherService.JournalVoucherHeader GetByFiscalYear(byte fiscalYear) {
+        public ObvaNo.VoucherInterfaces.Business.JournalVoucherService.JournalVoucherHeader GetByFiscalYear(short fiscalYear) {
             return base.Channel.GetByFiscalYear(fiscalYear);
         }
         
