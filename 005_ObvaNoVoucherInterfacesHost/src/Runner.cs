@@ -67,9 +67,10 @@ namespace ObvaNo.VoucherInterfaces.Host
                 {
                     this.AccountingJournalVoucherBusiness.ReadData();
                 }
-                    // The hour is checked once per hour, so drift or a slow ReadData can skip a
-                    // configured hour.
-                    Thread.Sleep(3600 * 1000);
+                    // The hour is checked again just after the start of the next hour, however
+                    // long ReadData took, so no configured hour is skipped.
+                    DateTime now = DateTime.Now;
+                    Thread.Sleep(now.Date.AddHours(now.Hour + 1).AddSeconds(1) - now);
             }
         }
         #endregion
