@@ -22,8 +22,9 @@ namespace ObvaNo.VoucherInterfaces.WindowsService
         public string GetApplicationSettingValue(string key)
         {
             // The config file name is fixed, so a renamed executable finds no settings and the
-            // lookup returns null.
-            var path = AppDomain.CurrentDomain.BaseDirectory + "ObvaNo.VoucherInterfaces.WindowsService.exe.config";
+            // lookup returns null. It is looked for beside the exe, not in the folder of the
+            // install utility that runs this installer.
+            var path = Path.Combine(Path.GetDirectoryName(typeof(ProjectInstaller).Assembly.Location), "ObvaNo.VoucherInterfaces.WindowsService.exe.config");
 
             if (!File.Exists(path)) return null;
             var doc = XDocument.Load(path);
@@ -36,11 +37,12 @@ namespace ObvaNo.VoucherInterfaces.WindowsService
             return match == null ? null : match.Attribute("value").Value;
         }
         /// <summary>
-        /// Each instance registers under the name from its own config file.
+        /// Each instance registers under the name from its own config file, or under the default
+        /// name set in InitializeComponent when that file has none.
         /// </summary>
         private void ProjectInstaller_BeforeInstall(object sender, System.Configuration.Install.InstallEventArgs e)
         {
-            var val = GetApplicationSettingValue("ServiceName");
+            var val = GetApplicationSettingValue("ServiceName") ?? this.serviceInstaller1.ServiceName;
             this.serviceInstaller1.ServiceName = val;
             this.serviceInstaller1.DisplayName = val;
         }
@@ -50,7 +52,7 @@ namespace ObvaNo.VoucherInterfaces.WindowsService
         /// </summary>
         private void ProjectInstaller_BeforeUninstall(object sender, System.Configuration.Install.InstallEventArgs e)
         {
-            var val = GetApplicationSettingValue("ServiceName");
+            var val = GetApplicationSettingValue("ServiceName") ?? this.serviceInstaller1.ServiceName;
             this.serviceInstaller1.ServiceName = val;
         }
 

@@ -1,5 +1,10 @@
 using System;
+using System.Collections;
+using System.Configuration.Install;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.ServiceProcess;
 using Xunit;
 
 namespace ObvaNo.Tests
@@ -42,19 +47,14 @@ namespace ObvaNo.Tests
                 stop.WaitForExit();
             Assert.True(Programs.WaitFor(() => !Directory.Exists("/proc/" + pid), 30), "stopped");
 
-            var installerDomain = AppDomain.CreateDomain("installer", null, new AppDomainSetup { ApplicationBase = dir + "/" });
-            try
-            {
-                string exe = Path.Combine(dir, "ObvaNo.VoucherInterfaces.WindowsService.exe");
-                string installerType = "ObvaNo.VoucherInterfaces.WindowsService.ProjectInstaller";
-                object installer = installerDomain.CreateInstanceFromAndUnwrap(exe, installerType);
-                var getSetting = System.Reflection.Assembly.LoadFrom(exe).GetType(installerType).GetMethod("GetApplicationSettingValue");
-                Assert.Equal("VoucherTransfer", getSetting.Invoke(installer, new object[] { "ServiceName" }));
-            }
-            finally
-            {
-                AppDomain.Unload(installerDomain);
-            }
+            // The installer, run by the install utility from the utility's own folder, reads the
+            // config beside the exe; without a ServiceName there, it keeps the default name.
+            var installer = (Installer)Activator.CreateInstance(Assembly.LoadFrom(Path.Combine(dir, "ObvaNo.VoucherInterfaces.WindowsService.exe"))
+                .GetType("ObvaNo.VoucherInterfaces.WindowsService.ProjectInstaller"));
+            Assert.Equal("VoucherTransfer", installer.GetType().GetMethod("GetApplicationSettingValue").Invoke(installer, new object[] { "ServiceName" }));
+            File.WriteAllText(config, File.ReadAllText(config).Replace("key=\"ServiceName\"", "key=\"Unused\""));
+            typeof(Installer).GetMethod("OnBeforeInstall", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(installer, new object[] { new Hashtable() });
+            Assert.Equal("ObvaNo.VoucherInterfaces", installer.Installers.OfType<ServiceInstaller>().Single().ServiceName);
         }
 
         [Fact]
