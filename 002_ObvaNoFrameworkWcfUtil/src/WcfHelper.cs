@@ -197,9 +197,7 @@ namespace ObvaNo.Framework.WcfUtil
                 // left untouched.
                 if (channel.State == CommunicationState.Opened || channel.State == CommunicationState.Opening)
                 {
-                    // A channel whose Close fails is aborted, so that it is released all the same.
-                    try { channel.Close(); }
-                    catch { channel.Abort(); throw; }
+                    CloseChannel(channel);
                     channel.Dispose();
                 }
                 else if (channel.State == CommunicationState.Faulted)
@@ -238,6 +236,7 @@ namespace ObvaNo.Framework.WcfUtil
             {
                 if (channel.State == CommunicationState.Opened || channel.State == CommunicationState.Opening)
                 {
+                    // A channel whose Close fails is aborted, so that it is released all the same.
                     try { channel.Close(); }
                     catch { channel.Abort(); throw; }
                 }
