@@ -39,7 +39,7 @@ namespace ObvaNo.Utility
         private bool _close = false;
         private readonly int _interval;
         private readonly Boolean _doLog;
-        private ScheduleEventArgs cArg;
+        private ScheduleEventArgs _eventArgs;
 
         private BackgroundSchedule()
         {
@@ -47,8 +47,8 @@ namespace ObvaNo.Utility
 
         private BackgroundSchedule(Int32 interval, object parameters , Boolean doLog)
         {
-            cArg = new ScheduleEventArgs();
-            cArg.Params = parameters;
+            _eventArgs = new ScheduleEventArgs();
+            _eventArgs.Params = parameters;
             this._interval = interval;
             this._doLog = doLog;
         }
@@ -71,11 +71,10 @@ namespace ObvaNo.Utility
             // either.
             if (OnSchedule != null)
             {
-                ThreadStart th = new ThreadStart(this.StartSchedule);
                 // A foreground thread, so a running schedule keeps the process alive until Close
                 // is called or Canceled is set.
-                Thread TH = new Thread(th);
-                TH.Start();
+                Thread thread = new Thread(this.StartSchedule);
+                thread.Start();
             }
         }
         /// <summary>
@@ -92,8 +91,8 @@ namespace ObvaNo.Utility
         {
             if (OnStart != null)
             {
-                OnStart(this, cArg);
-                if (cArg.Canceled)
+                OnStart(this, _eventArgs);
+                if (_eventArgs.Canceled)
                 {
                     return;
                 }
@@ -117,8 +116,8 @@ namespace ObvaNo.Utility
                 {
                     // The same argument object is passed every time, so Canceled and Params carry
                     // over between calls.
-                    OnSchedule(this, cArg);
-                    if (cArg.Canceled)
+                    OnSchedule(this, _eventArgs);
+                    if (_eventArgs.Canceled)
                     {
                         return;
                     }

@@ -17,9 +17,9 @@ namespace ObvaNo.Utility
         /// <summary>
         /// An unknown culture name throws CultureNotFoundException here.
         /// </summary>
-        public CaptionManager(string cultuerName)
+        public CaptionManager(string cultureName)
         {
-            this.Culture = new CultureInfo(cultuerName);
+            this.Culture = new CultureInfo(cultureName);
         }
         public CaptionManager(CultureInfo culture)
         {

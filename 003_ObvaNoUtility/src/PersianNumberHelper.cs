@@ -265,7 +265,7 @@ namespace ObvaNo.Utility
                 }
                 else
                 {
-                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_24, "و", str2);
+                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_24, DELIMITER, str2);
                 }
             }
 
@@ -298,7 +298,7 @@ namespace ObvaNo.Utility
                 }
                 else
                 {
-                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_21, "و", str2);
+                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_21, DELIMITER, str2);
                 }
             }
             return str;
@@ -335,7 +335,7 @@ namespace ObvaNo.Utility
                 }
                 else
                 {
-                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_18, "و", str2);
+                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_18, DELIMITER, str2);
                 }
             }
             return str;
@@ -368,7 +368,7 @@ namespace ObvaNo.Utility
                 }
                 else
                 {
-                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_15, "و", str2);
+                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_15, DELIMITER, str2);
                 }
             }
             return str;
@@ -402,7 +402,7 @@ namespace ObvaNo.Utility
                 }
                 else
                 {
-                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_12, "و", str2);
+                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_12, DELIMITER, str2);
                 }
             }
             return str;
@@ -432,7 +432,7 @@ namespace ObvaNo.Utility
                     str = str2;
                 else
                 {
-                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_9, "و", str2);
+                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_9, DELIMITER, str2);
                 }
             }
             return str;
@@ -459,7 +459,7 @@ namespace ObvaNo.Utility
                     str = str2;
                 else
                 {
-                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_6, "و", str2);
+                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_6, DELIMITER, str2);
                 }
             }
             return str;
@@ -470,7 +470,7 @@ namespace ObvaNo.Utility
             string str = string.Empty;
             if (number == decimal.Zero)
                 return str; 
-            // For example 12,345 gives the leading group "twelve", the thousand name, "و", then
+            // For example 12,345 gives the leading group "twelve", the thousand name, DELIMITER, then
             // the spelling of 345.
             string str1 = PersianNumberHelper.LessThanThousand(Convert.ToInt32(Math.Floor(number / 1000)));
 
@@ -489,7 +489,7 @@ namespace ObvaNo.Utility
                     str = str2;
                 else
                 {
-                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_3, "و", str2);
+                    str = string.Format("{0} {1} {2} {3}", str1, NUMBER_10_POW_3, DELIMITER, str2);
                 }
             }
             return str;
@@ -530,8 +530,8 @@ namespace ObvaNo.Utility
             }
             else
             {
-                // For example 345 gives the word for 300, "و", then the spelling of 45.
-                str = string.Format("{0} {1} {2}", GetThreeRoundDigitString(number - (number % 100)), "و", GetTwoDigitString(number % 100));
+                // For example 345 gives the word for 300, DELIMITER, then the spelling of 45.
+                str = string.Format("{0} {1} {2}", GetThreeRoundDigitString(number - (number % 100)), DELIMITER, GetTwoDigitString(number % 100));
                 return str;
             }
         }
@@ -584,8 +584,8 @@ namespace ObvaNo.Utility
                 }
                 else
                 {
-                    // For example 47 gives the word for 40, "و", then the word for 7.
-                    str = string.Format("{0} {1} {2}", GetTwoRoundDigitString(number - (number % 10)), "و", GetOneDigitString(number % 10));
+                    // For example 47 gives the word for 40, DELIMITER, then the word for 7.
+                    str = string.Format("{0} {1} {2}", GetTwoRoundDigitString(number - (number % 10)), DELIMITER, GetOneDigitString(number % 10));
                 }
             }
 

@@ -68,11 +68,11 @@ namespace ObvaNo.Utility
 
         static SqlHelper ()
         {
-            SetConncectionString ();
+            SetConnectionString ();
             SetDatabaseName ();
             SetSQLServerName ();
         }
-        private static void SetConncectionString ()
+        private static void SetConnectionString ()
         {
             string key = "KEY_HERE", IV = "IV__HERE";
             ObvaNo.Utility.Security.Cryptography.Crypto crypto = new Crypto ();
@@ -117,7 +117,7 @@ namespace ObvaNo.Utility
         {
             try
             {
-                SetConncectionString();
+                SetConnectionString();
                 SqlConnectionStringBuilder csb = new SqlConnectionStringBuilder(ObvaNoConnectionString);
                 string result = csb.InitialCatalog;
                 return result;

@@ -14,11 +14,6 @@ namespace ObvaNo.Utility
         /// </summary>
         public class SystemType
         {
-            /// <summary>
-            /// Not unique across rows: ElectronicBilling appears twice, with codes 14012 and 12014,
-            /// so a lookup by enum value that stops at the first match returns 14012 and never the
-            /// "ElectronicJournal" row.
-            /// </summary>
             public SystemCategory System;
             /// <summary>
             /// Codes are not in list order, so anything that needs them sorted must sort itself.

@@ -34,7 +34,6 @@ namespace ObvaNo.Utility.ImportExport
             // Columns come from the runtime type of the first element, so an empty list throws
             // here and later elements of another type are not described.
             PropertyInfo[] Props = list[0].GetType().GetProperties();
-            Props = Props.Select(p => p).ToArray();
             foreach (PropertyInfo propInfo in Props)
                 tableColumns.Add(new ColumnInfo()
                 {

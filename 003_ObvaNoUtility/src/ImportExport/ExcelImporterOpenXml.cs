@@ -174,11 +174,11 @@ namespace ObvaNo.Utility.ImportExport
                         }
 
                         DataRow dataRow = result.NewRow();
-                        int h = 0;
-                        int k = 0;
+                        int emptyCells = 0;
+                        int keptCells = 0;
                         foreach (Cell cell in row.Elements<Cell>())
                         {
-                            string col = GetCellValue(document, cell);
+                            string cellValue = GetCellValue(document, cell);
                             int columnNumber = GetColumnNumber(cell.CellReference);
                             if (columnsToRead != null && columnsToRead.Count() > 0)
                             {
@@ -188,16 +188,15 @@ namespace ObvaNo.Utility.ImportExport
                             DataColumn column;
                             if (!columns.TryGetValue(columnNumber, out column))
                                 continue;
-                            k++;
-                            if (string.IsNullOrEmpty(col))
-                                h++;
+                            keptCells++;
+                            if (string.IsNullOrEmpty(cellValue))
+                                emptyCells++;
                             else
-                                dataRow[column] = CorrectDecimalDigits(col);
+                                dataRow[column] = CorrectDecimalDigits(cellValue);
                         }
 
-                        // h counts the empty cells among the k cells that were kept; a row is
-                        // added only when at least one of them had a value.
-                        if (h != k)
+                        // A row is added only when at least one of the kept cells had a value.
+                        if (emptyCells != keptCells)
                             result.Rows.Add(dataRow);
                     }
                 }

@@ -45,10 +45,10 @@ namespace ObvaNo.Utility.ImportExport
         /// </summary>
         public static ExcelSchema GetNew()
         {
-            ExcelSchema ExcelSchema = new ExcelSchema();
-            ExcelSchema.EntityState = EntityState.Added;
+            ExcelSchema excelSchema = new ExcelSchema();
+            excelSchema.EntityState = EntityState.Added;
 
-            return ExcelSchema;
+            return excelSchema;
         }
 
         #endregion

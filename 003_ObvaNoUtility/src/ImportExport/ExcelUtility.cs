@@ -112,10 +112,10 @@ namespace ObvaNo.Utility.ImportExport
 
                     if (cell != null)
                     {
-                        double intValue;
+                        double number;
                         // The value is stored as the text it was given. Only the cell type
                         // changes: Number when it parses as a double, String otherwise.
-                        if (Double.TryParse(item.Value, out intValue))
+                        if (Double.TryParse(item.Value, out number))
                             cell.DataType = new EnumValue<CellValues>(CellValues.Number);
                         else
                             cell.DataType = new EnumValue<CellValues>(CellValues.String);

@@ -40,7 +40,7 @@ namespace ObvaNo.Utility.ImportExport
         public static string ExportFile(byte[] fileBytes, string fileName, string fileTypeName, bool insertDateTimeToFileName, bool openExportedFile)
         {
             string selectedPath = string.Empty;
-            var fs = (FileStream) null;
+            FileStream fs = null;
             try
             {
                 if (insertDateTimeToFileName)
@@ -116,7 +116,7 @@ namespace ObvaNo.Utility.ImportExport
         private static string DoExportText(string textValue, string fileName, bool append, Encoding encoding)
         {
             string selectedPath = string.Empty;
-            var fw = (StreamWriter) null;
+            StreamWriter fw = null;
             try
             {
                 var sfd = new SaveFileDialog();

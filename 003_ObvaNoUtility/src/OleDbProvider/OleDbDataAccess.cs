@@ -116,12 +116,12 @@ namespace ObvaNo.Utility.OleDbProvider
                 if (_oleConn.State != ConnectionState.Open)
                     throw new Exception("Connection cannot open");
 
-                var shemaTable = _oleConn.GetOleDbSchemaTable(OleDbSchemaGuid.Columns, new Object[] { null });
+                var schemaTable = _oleConn.GetOleDbSchemaTable(OleDbSchemaGuid.Columns, new Object[] { null });
 
                 if (string.IsNullOrEmpty(OleDbEntityName))
                     return null;
 
-                return shemaTable.Select(
+                return schemaTable.Select(
                     string.Format("Table_Name='{0}'", OleDbEntityName.Replace("'", "''")),
                     "Ordinal_Position");
             }
@@ -139,9 +139,9 @@ namespace ObvaNo.Utility.OleDbProvider
                 if (_oleConn.State != ConnectionState.Open)
                     throw new Exception("Connection cannot open");
 
-                var shemaTable = _oleConn.GetOleDbSchemaTable(OleDbSchemaGuid.Columns, new Object[] { null });
+                var schemaTable = _oleConn.GetOleDbSchemaTable(OleDbSchemaGuid.Columns, new Object[] { null });
 
-                return shemaTable.Select();
+                return schemaTable.Select();
             }
             catch (Exception exp)
             {
@@ -158,7 +158,7 @@ namespace ObvaNo.Utility.OleDbProvider
                     return null;
                 }
 
-                string quieryStr = string.Format("SELECT {0} from [{1}]",
+                string queryStr = string.Format("SELECT {0} from [{1}]",
                                                  GenerateListOfColumns(listOfColumns),
                                                  OleDbEntityName);
 
@@ -166,7 +166,7 @@ namespace ObvaNo.Utility.OleDbProvider
                 if (_oleConn.State != ConnectionState.Open)
                     throw new Exception("Connection cannot open");
                 
-                _oleCmdSelect = new OleDbCommand(quieryStr, _oleConn);
+                _oleCmdSelect = new OleDbCommand(queryStr, _oleConn);
                 reader = _oleCmdSelect.ExecuteReader();
 
                 return reader;
@@ -198,14 +198,14 @@ namespace ObvaNo.Utility.OleDbProvider
         {
             try
             {
-                string quieryStr = string.Format("INSERT INTO [{0}]({1}) VALUES({2})",
+                string queryStr = string.Format("INSERT INTO [{0}]({1}) VALUES({2})",
                                                  OleDbEntityName,
                                                  GenerateListOfColumns(fieldList),
                                                  GenerateListOfValue(valueList));
 
                 if (_oleConn.State != ConnectionState.Open)
                     throw new Exception("Connection cannot open");
-                _oleCmdSelect = new OleDbCommand(quieryStr, _oleConn);
+                _oleCmdSelect = new OleDbCommand(queryStr, _oleConn);
                 AddValueParameters(_oleCmdSelect, valueList);
 
                 return _oleCmdSelect.ExecuteNonQuery();
@@ -220,13 +220,13 @@ namespace ObvaNo.Utility.OleDbProvider
         {
             try
             {
-                string quieryStr = string.Format("INSERT INTO [{0}]  VALUES({1})",
+                string queryStr = string.Format("INSERT INTO [{0}]  VALUES({1})",
                                                  OleDbEntityName,
                                                  GenerateListOfValue(valueList));
 
                 if (_oleConn.State != ConnectionState.Open)
                     throw new Exception("Connection cannot open");
-                _oleCmdSelect = new OleDbCommand(quieryStr, _oleConn);
+                _oleCmdSelect = new OleDbCommand(queryStr, _oleConn);
                 AddValueParameters(_oleCmdSelect, valueList);
 
                 return _oleCmdSelect.ExecuteNonQuery();
@@ -263,13 +263,13 @@ namespace ObvaNo.Utility.OleDbProvider
                     return 0;
                 }
 
-                string quieryStr = string.Format("DELETE FROM [{0}]",
+                string queryStr = string.Format("DELETE FROM [{0}]",
                                                  OleDbEntityName);
 
                 ConnectionOpen();
                 if (_oleConn.State != ConnectionState.Open)
                     throw new Exception("Connection cannot open");
-                _oleCmdSelect = new OleDbCommand(quieryStr, _oleConn);
+                _oleCmdSelect = new OleDbCommand(queryStr, _oleConn);
 
                 return _oleCmdSelect.ExecuteNonQuery();
             }
@@ -288,13 +288,13 @@ namespace ObvaNo.Utility.OleDbProvider
                     throw new Exception("OleDbEntityName Not Provided");
                 }
 
-                string quieryStr = string.Format("SELECT COUNT(*) FROM [{0}]",
+                string queryStr = string.Format("SELECT COUNT(*) FROM [{0}]",
                                                  OleDbEntityName);
 
                 ConnectionOpen();
                 if (_oleConn.State != ConnectionState.Open)
                     throw new Exception("Connection cannot open");
-                _oleCmdSelect = new OleDbCommand(quieryStr, _oleConn);
+                _oleCmdSelect = new OleDbCommand(queryStr, _oleConn);
 
                 return (int)_oleCmdSelect.ExecuteScalar();
             }
@@ -305,7 +305,7 @@ namespace ObvaNo.Utility.OleDbProvider
         }
         #endregion //Connection
 
-        #region Heplper Methods
+        #region Helper Methods
         private string OleDbConnectionString()
         {
             string result = string.Empty;
@@ -480,6 +480,6 @@ namespace ObvaNo.Utility.OleDbProvider
             return version;
         }
 
-        #endregion //Heplper Methods 
+        #endregion //Helper Methods 
     }
 }

@@ -24,13 +24,13 @@ namespace ObvaNo.Utility.Security.Cryptography
 
             if (encryptionStandard == EncryptionStandard.DES)
             {
-                var cp = new DESCryptoServiceProvider();
-                cryptoStream = new CryptoStream(memoryStream, cp.CreateEncryptor(keyArray, saltArray), CryptoStreamMode.Write);
+                var des = new DESCryptoServiceProvider();
+                cryptoStream = new CryptoStream(memoryStream, des.CreateEncryptor(keyArray, saltArray), CryptoStreamMode.Write);
             }
             else if (encryptionStandard == EncryptionStandard.AES)
             {
-                var ca = new AesCryptoServiceProvider();
-                cryptoStream = new CryptoStream(memoryStream, ca.CreateEncryptor(keyArray, saltArray), CryptoStreamMode.Write);
+                var aes = new AesCryptoServiceProvider();
+                cryptoStream = new CryptoStream(memoryStream, aes.CreateEncryptor(keyArray, saltArray), CryptoStreamMode.Write);
             }
 
             cryptoStream.Write(toEncryptArray, 0, toEncryptArray.Length);
@@ -87,13 +87,13 @@ namespace ObvaNo.Utility.Security.Cryptography
 
             if (encryptionStandard == EncryptionStandard.DES)
             {
-                var cz = new DESCryptoServiceProvider();
-                cryptoStream = new CryptoStream(memoryStream, cz.CreateDecryptor(keyArray, saltArray), CryptoStreamMode.Read);
+                var des = new DESCryptoServiceProvider();
+                cryptoStream = new CryptoStream(memoryStream, des.CreateDecryptor(keyArray, saltArray), CryptoStreamMode.Read);
             }
             else if (encryptionStandard == EncryptionStandard.AES)
             {
-                var cb = new AesCryptoServiceProvider();
-                cryptoStream = new CryptoStream(memoryStream, cb.CreateDecryptor(keyArray, saltArray), CryptoStreamMode.Read);
+                var aes = new AesCryptoServiceProvider();
+                cryptoStream = new CryptoStream(memoryStream, aes.CreateDecryptor(keyArray, saltArray), CryptoStreamMode.Read);
             }
 
             memoryStream.Write(toDecryptArray, 0, toDecryptArray.Length);

@@ -10,31 +10,31 @@ namespace ObvaNo.Utility.Security.Cryptography
         public static byte[] Encrypt64Bit(string toEncrypt)
         {
             var utf32 = new UTF32Encoding();
-            byte[] strB = utf32.GetBytes(toEncrypt);
+            byte[] bytes = utf32.GetBytes(toEncrypt);
 
-            byte[] strW = null;
+            byte[] hash = null;
 
             HashAlgorithm sha = new SHA512Managed();
-            strW = sha.ComputeHash(strB);
+            hash = sha.ComputeHash(bytes);
 
-            return strW;
+            return hash;
         }
 
         public static byte[] Encrypt(string toEncrypt)
         {
             var utf32 = new UTF32Encoding();
-            byte[] strB = utf32.GetBytes(toEncrypt);
+            byte[] bytes = utf32.GetBytes(toEncrypt);
 
-            var strW = new List<byte>();
+            var result = new List<byte>();
 
             HashAlgorithm sha = new SHA512Managed();
-            var byt = sha.ComputeHash(strB);
-            strW.AddRange(byt); //512-bit
-            strW.AddRange(byt); //1024-bit
-            strW.AddRange(byt); //1536-bit
-            strW.AddRange(byt); //2048-bit
+            var hash = sha.ComputeHash(bytes);
+            result.AddRange(hash); //512-bit
+            result.AddRange(hash); //1024-bit
+            result.AddRange(hash); //1536-bit
+            result.AddRange(hash); //2048-bit
 
-            return strW.ToArray();
+            return result.ToArray();
         }
 
         public static bool IsEqual(byte[] b1, byte[] b2, bool supportOldPasswords = true)
