@@ -77,11 +77,11 @@ namespace ObvaNo.Framework.WcfUtil
         {
             get
             {
-                string adress = ConfigurationManager.AppSettings["WebServiceIP"];
-                if (string.IsNullOrEmpty(adress))
+                string address = ConfigurationManager.AppSettings["WebServiceIP"];
+                if (string.IsNullOrEmpty(address))
                     return ServiceHostAddress;
                 else
-                    return adress;
+                    return address;
             }
         }
 
@@ -432,9 +432,9 @@ namespace ObvaNo.Framework.WcfUtil
                 
                 BasicHttpBinding webHttpBinding = new BasicHttpBinding(BasicHttpSecurityMode.None);
                 webHttpBinding.TransferMode = TransferMode.Buffered;
-                webHttpBinding.MaxReceivedMessageSize = 2147483647;
+                webHttpBinding.MaxReceivedMessageSize = Int32.MaxValue;
                 webHttpBinding.MaxBufferSize = Int32.MaxValue;
-                webHttpBinding.MaxBufferPoolSize = 2147483647;
+                webHttpBinding.MaxBufferPoolSize = Int32.MaxValue;
                 webHttpBinding.ReaderQuotas = GetXmlDictionaryReaderQuotas();
                 mexBinding = webHttpBinding;   
                 httpBinding = GetBasicHttpBinding();
@@ -810,12 +810,12 @@ namespace ObvaNo.Framework.WcfUtil
             try {
                 if(string.IsNullOrEmpty(root))
                     root = contractType.FullName.Split('.')[1];
-                string adress = "Protocol://Address:Port/ServiceName";
-                adress = adress.Replace("Protocol", PROTOCOL_HTTP);
-                adress = adress.Replace("Address", WebServiceIP);
-                adress = adress.Replace("Port", WebServicePort);
-                adress = adress.Replace("ServiceName", root+ "/" + contractType.Name.Substring(1));
-                return adress;
+                string address = "Protocol://Address:Port/ServiceName";
+                address = address.Replace("Protocol", PROTOCOL_HTTP);
+                address = address.Replace("Address", WebServiceIP);
+                address = address.Replace("Port", WebServicePort);
+                address = address.Replace("ServiceName", root+ "/" + contractType.Name.Substring(1));
+                return address;
             }
             catch (Exception ex)
             {

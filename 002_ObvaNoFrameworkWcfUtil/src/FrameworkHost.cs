@@ -24,12 +24,12 @@ namespace ObvaNo.Framework.WcfUtil
         private void BuildServiceRunners()
         {
             // Clr run dilinde exe'nin bulundugu konum
-            string rutDir = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
+            string rootDir = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location);
             // interface'in tipinin adini aliyoruz.
-            string intrfceName = typeof(IServiceRunner).Name;
+            string interfaceName = typeof(IServiceRunner).Name;
 
             // exe'nin bulundugu dizindeki dll dosyalarının adlarını aliyoruz.
-            string[] files = Directory.GetFileSystemEntries(rutDir, "*.dll");
+            string[] files = Directory.GetFileSystemEntries(rootDir, "*.dll");
 
             // Bulunan dosyalar üzerinde dönüyoruz.
             // directory altındaki dlleri burada buluyoruz.
@@ -42,7 +42,7 @@ namespace ObvaNo.Framework.WcfUtil
                     // parametredeki dosyalar assembly'e ekleniyor.
                     Assembly objDLL = Assembly.LoadFrom(fileName);
                     // dosyayi icerisindeki belli tiplerin kalıtım aldığı interface'ini kontrol etmek için metod calisiyor.
-                    ExamineAssembly(objDLL, intrfceName);
+                    ExamineAssembly(objDLL, interfaceName);
                 }
                 catch (System.Exception)
                 {
@@ -52,7 +52,7 @@ namespace ObvaNo.Framework.WcfUtil
 
         private void ExamineAssembly(Assembly objDLL, string strInterface)
         {
-            System.Type tp = null;
+            System.Type interfaceType = null;
             foreach (System.Type t in objDLL.GetTypes())
             {
                 if (t.IsPublic)
@@ -62,9 +62,9 @@ namespace ObvaNo.Framework.WcfUtil
 
                     // Matches the interface by simple name ignoring case, so a different interface
                     // with the same name also qualifies.
-                    tp = t.GetInterface(strInterface, true);
+                    interfaceType = t.GetInterface(strInterface, true);
 
-                    if (tp != null)
+                    if (interfaceType != null)
                     {
                         // Excludes itself by simple name; creating another FrameworkHost here
                         // would recurse through this constructor.
@@ -72,15 +72,15 @@ namespace ObvaNo.Framework.WcfUtil
                         {
                             // Needs a public parameterless constructor, otherwise the exception
                             // drops the rest of this library.
-                            IServiceRunner fH = (IServiceRunner)System.Activator.CreateInstance(t);
-                            this.ServiceRunners.Add(fH);
+                            IServiceRunner runner = (IServiceRunner)System.Activator.CreateInstance(t);
+                            this.ServiceRunners.Add(runner);
                         }
                     }
                 }
             }
         }
 
-        #region BaseuteleriSet etmek için ( ... )
+        #region IServiceRunner Members
 
         /// <summary>
         /// Forwards to every runner in load order regardless of its Enabled value; one throwing
@@ -88,33 +88,33 @@ namespace ObvaNo.Framework.WcfUtil
         /// </summary>
         public void Open()
         {
-            foreach (IServiceRunner fH in this.ServiceRunners)
+            foreach (IServiceRunner runner in this.ServiceRunners)
             {
-                fH.Open();
+                runner.Open();
             }
         }
 
         public void Close()
         {
-            foreach (IServiceRunner fH in this.ServiceRunners)
+            foreach (IServiceRunner runner in this.ServiceRunners)
             {
-                fH.Close();
+                runner.Close();
             }
         }
 
         public void Subscribe()
         {
-            foreach (IServiceRunner fH in this.ServiceRunners)
+            foreach (IServiceRunner runner in this.ServiceRunners)
             {
-                fH.Subscribe();
+                runner.Subscribe();
             }
         }
 
         public void DoCache()
         {
-            foreach (IServiceRunner fH in this.ServiceRunners)
+            foreach (IServiceRunner runner in this.ServiceRunners)
             {
-                fH.DoCache();
+                runner.DoCache();
             }
         }
 

@@ -159,9 +159,8 @@ namespace ObvaNo.Framework.WcfUtil
                 runnerInfo = new ServiceRunnerInfo { Category = category, Runner = serviceRunner };
                 _serviceList.Add(runnerInfo);
             }
-            
-            // runnerInfo is never null here, so this just returns Runner, possibly null.
-            return runnerInfo?.Runner ?? null;
+
+            return runnerInfo.Runner;
         }
 
         /// <summary>

@@ -84,8 +84,8 @@ namespace ObvaNo.Framework.WcfUtil
         /// </summary>
         public object BeforeSendRequest(ref Message request, IClientChannel channel)
         {
-            request.Headers.Add(MessageHeader.CreateHeader("ClientAgent", "http://www.welberel.com/user", _clientAgent));
-            request.Headers.Add(MessageHeader.CreateHeader("Token", "http://www.welberel.com/user", _token));
+            request.Headers.Add(MessageHeader.CreateHeader(Consts.UserInfoInspectorClientAgent, Consts.UserInfoInspectorNamespace, _clientAgent));
+            request.Headers.Add(MessageHeader.CreateHeader(Consts.UserInfoInspectorToken, Consts.UserInfoInspectorNamespace, _token));
 
             return null;
         }

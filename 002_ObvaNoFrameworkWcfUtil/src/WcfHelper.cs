@@ -42,9 +42,9 @@ namespace ObvaNo.Framework.WcfUtil
                     }
                     catch (Exception exeConfigError)
                     {
-                        // In case the Application type was BindToFile and the ConfigurationManager did not manage to open the *.config,
+                        // In case the Application type was Windows and the ConfigurationManager did not manage to open the *.config,
                         // try to open the Web.config.
-                        // Sometimes Application type might wrongly be detected as BindToFile. Hence we need this part.
+                        // Sometimes Application type might wrongly be detected as Windows. Hence we need this part.
                         try
                         {
                             // When both the exe config and the web config fail, the exe config's

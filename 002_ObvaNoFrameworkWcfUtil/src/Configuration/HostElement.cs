@@ -23,8 +23,7 @@ namespace ObvaNo.Framework.WcfUtil.Configuration
         }
 
         /// <summary>
-        /// The cast in the setter is a no-op because value is already Int32. Port range is not
-        /// validated.
+        /// Port range is not validated.
         /// </summary>
         [ConfigurationProperty("tcpPort", IsRequired = true)]
         public Int32 TcpPort
@@ -35,7 +34,7 @@ namespace ObvaNo.Framework.WcfUtil.Configuration
             }
             set
             {
-                this["tcpPort"] = (Int32)value;
+                this["tcpPort"] = value;
             }
         }
 
@@ -48,7 +47,7 @@ namespace ObvaNo.Framework.WcfUtil.Configuration
             }
             set
             {
-                this["httpPort"] = (Int32)value;
+                this["httpPort"] = value;
             }
         }
     }
