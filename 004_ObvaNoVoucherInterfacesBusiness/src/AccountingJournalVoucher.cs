@@ -61,10 +61,10 @@ namespace ObvaNo.VoucherInterfaces.Business
         {
             System.ServiceModel.OperationContextScope scope = new System.ServiceModel.OperationContextScope(channel);
             System.ServiceModel.Channels.MessageHeaders headers = System.ServiceModel.OperationContext.Current.OutgoingMessageHeaders;
-            System.ServiceModel.Channels.MessageHeader header = System.ServiceModel.Channels.MessageHeader.CreateHeader("Token", "http://www.welberel.com/user", tokenInfo.Token);
-            headers.Add(header);
-            System.ServiceModel.Channels.MessageHeader header2 = System.ServiceModel.Channels.MessageHeader.CreateHeader("ClientAgent", "http://www.welberel.com/user", GetClientAgent());
-            headers.Add(header2);
+            System.ServiceModel.Channels.MessageHeader tokenHeader = System.ServiceModel.Channels.MessageHeader.CreateHeader(Consts.UserInfoInspectorToken, Consts.UserInfoInspectorNamespace, tokenInfo.Token);
+            headers.Add(tokenHeader);
+            System.ServiceModel.Channels.MessageHeader clientAgentHeader = System.ServiceModel.Channels.MessageHeader.CreateHeader(Consts.UserInfoInspectorClientAgent, Consts.UserInfoInspectorNamespace, GetClientAgent());
+            headers.Add(clientAgentHeader);
             return scope;
         }
 
@@ -73,15 +73,12 @@ namespace ObvaNo.VoucherInterfaces.Business
 
         public void ReadData()
         {
-            var journalVoucherHeaderList = new List<ObvaNo.VoucherInterfaces.Business.JournalVoucherService.JournalVoucherHeader>();
             bool success;
             string connectionString = null;
-            var connection = (SqlConnection)null;
+            SqlConnection connection = null;
 
-            List<ObvaNo.VoucherInterfaces.Business.JournalVoucherService.JournalVoucherHeader> _journalVoucherHeaderList = null;
+            List<ObvaNo.VoucherInterfaces.Business.JournalVoucherService.JournalVoucherHeader> journalVoucherHeaderList = null;
             var vouchersToBeUpdated = new List<int>();
-
-            var ids2ReadList = new List<int>();
 
             JournalVoucherHeaderClient client = new JournalVoucherHeaderClient();
 
@@ -114,7 +111,7 @@ namespace ObvaNo.VoucherInterfaces.Business
                 // The log file is truncated here, so the messages written before this point are
                 // wiped.
                 CreateNewErrorLogFile();
-                _journalVoucherHeaderList = new List<JournalVoucherHeader>();
+                journalVoucherHeaderList = new List<JournalVoucherHeader>();
                 Console.WriteLine("Rows: " + dataTable.Rows.Count.ToString());
                 int i = 1;
                 SetErrorLog(string.Format("شروع حلقه"));
@@ -126,7 +123,7 @@ namespace ObvaNo.VoucherInterfaces.Business
                     try
                     {
                         SetErrorLog(string.Format("-------------------------------- خواندن سند شماره {0} آغاز شد", journalVoucherHeaderTemp["VoucherNo"]));
-                        _journalVoucherHeaderList = new List<JournalVoucherHeader>();
+                        journalVoucherHeaderList = new List<JournalVoucherHeader>();
 
                         SetErrorLog(string.Format("تنظیم شعبه"));
                         // With BranchInDetail set, one staging header is split into one voucher
@@ -210,7 +207,7 @@ namespace ObvaNo.VoucherInterfaces.Business
                                     // once every group is saved or found.
                                     if (!client.CheckVoucherExists(item, detailLevelLength))
                                     {
-                                        _journalVoucherHeaderList.Add(item);
+                                        journalVoucherHeaderList.Add(item);
                                     }
                                     else
                                     {
@@ -239,7 +236,7 @@ namespace ObvaNo.VoucherInterfaces.Business
 
                         if (success)
                         {
-                            if (_journalVoucherHeaderList.Count > 0)
+                            if (journalVoucherHeaderList.Count > 0)
                             {
                                 using (SetToken(client.InnerChannel))
                                 {
@@ -249,15 +246,15 @@ namespace ObvaNo.VoucherInterfaces.Business
                                     // shape, or that had no rows at all, are dropped here, so the
                                     // bulk save never receives an empty voucher.
                                     if (detailLevelLength <= 3)
-                                        _journalVoucherHeaderList = _journalVoucherHeaderList.Where(p => (p.JournalVoucherDetailList.Count > 0)).ToList();
+                                        journalVoucherHeaderList = journalVoucherHeaderList.Where(p => (p.JournalVoucherDetailList.Count > 0)).ToList();
                                     else
-                                        _journalVoucherHeaderList = _journalVoucherHeaderList.Where(p => (p.DetailJournalVoucherDetailList.Count > 0)).ToList();
+                                        journalVoucherHeaderList = journalVoucherHeaderList.Where(p => (p.DetailJournalVoucherDetailList.Count > 0)).ToList();
 
                                     SetErrorLog(string.Format("ذخیره سند"));
                                     // The list is passed by ref, so after this call
-                                    // _journalVoucherHeaderList holds whatever the service
+                                    // journalVoucherHeaderList holds whatever the service
                                     // returns, not the list that was sent.
-                                    result = client.UpdateBulkList(ref _journalVoucherHeaderList);
+                                    result = client.UpdateBulkList(ref journalVoucherHeaderList);
                                     // A non-null response carries an error. The row is then left
                                     // untransferred, so it is read again on the next run.
                                     if (result != null)
@@ -413,16 +410,16 @@ namespace ObvaNo.VoucherInterfaces.Business
         /// This logs a service fault. A BusinessMessageFault also has its template name and
         /// non-null parameters written out.
         /// </summary>
-        void HandleException(System.ServiceModel.FaultException<ObvaNo.Framework.WcfUtil.ServiceFault> exp, DataRow journlaVoucherHeaderTemp)
+        void HandleException(System.ServiceModel.FaultException<ObvaNo.Framework.WcfUtil.ServiceFault> exp, DataRow journalVoucherHeaderTemp)
         {
             SetErrorLog(string.Format("Error : {0}", DateTime.Now.ToString()));
-            SetErrorLog(string.Format("ID:{0}", journlaVoucherHeaderTemp["ID"] == DBNull.Value ? string.Empty : journlaVoucherHeaderTemp["ID"]));
+            SetErrorLog(string.Format("ID:{0}", journalVoucherHeaderTemp["ID"] == DBNull.Value ? string.Empty : journalVoucherHeaderTemp["ID"]));
             if (exp.Detail is ObvaNo.Framework.WcfUtil.BusinessMessageFault)
             {
                 var businessMessageFault = (ObvaNo.Framework.WcfUtil.BusinessMessageFault)exp.Detail;
 
                 var parameters = string.Empty;
-                foreach (var item in ((object[])businessMessageFault.Parameters))
+                foreach (var item in businessMessageFault.Parameters)
                     if (item != null)
                         parameters += " " + item.ToString();
 
@@ -445,14 +442,14 @@ namespace ObvaNo.VoucherInterfaces.Business
         }
 
         /// <summary>
-        /// journlaVoucherHeaderTemp is null when this is called from the staging-update helpers, so
+        /// journalVoucherHeaderTemp is null when this is called from the staging-update helpers, so
         /// the ID line is skipped.
         /// </summary>
-        void HandleException(Exception exp, DataRow journlaVoucherHeaderTemp = null)
+        void HandleException(Exception exp, DataRow journalVoucherHeaderTemp = null)
         {
             SetErrorLog(string.Format("Error : {0}", DateTime.Now.ToString()));
-            if (journlaVoucherHeaderTemp != null)
-                SetErrorLog(string.Format("ID:{0}", journlaVoucherHeaderTemp["ID"] == DBNull.Value ? string.Empty : journlaVoucherHeaderTemp["ID"]));
+            if (journalVoucherHeaderTemp != null)
+                SetErrorLog(string.Format("ID:{0}", journalVoucherHeaderTemp["ID"] == DBNull.Value ? string.Empty : journalVoucherHeaderTemp["ID"]));
 
             SetErrorLog(exp.ToString());
 
@@ -605,7 +602,7 @@ namespace ObvaNo.VoucherInterfaces.Business
         /// This builds the service header for one branch group. Branch data comes from the group
         /// row, and everything else comes from the staging header.
         /// </summary>
-        JournalVoucherHeader SetJournalVoucherHeader(DataRow journlaVoucherHeaderTemp, DataRow detail)
+        JournalVoucherHeader SetJournalVoucherHeader(DataRow journalVoucherHeaderTemp, DataRow detail)
         {
             JournalVoucherHeader item = new JournalVoucherHeader()
             {
@@ -620,21 +617,21 @@ namespace ObvaNo.VoucherInterfaces.Business
                 item.BranchCode = Convert.ToInt32(detail["BranchCode"]);
             }
 
-            item.VoucherNo = Convert.ToInt32(journlaVoucherHeaderTemp["VoucherNo"]);
+            item.VoucherNo = Convert.ToInt32(journalVoucherHeaderTemp["VoucherNo"]);
 
-            if (journlaVoucherHeaderTemp["SlaveNo"] != DBNull.Value)
+            if (journalVoucherHeaderTemp["SlaveNo"] != DBNull.Value)
             {
-                item.SlaveNo = (string)journlaVoucherHeaderTemp["SlaveNo"];
-                item.CheckSlaveNo = (string)journlaVoucherHeaderTemp["SlaveNo"];
+                item.SlaveNo = (string)journalVoucherHeaderTemp["SlaveNo"];
+                item.CheckSlaveNo = (string)journalVoucherHeaderTemp["SlaveNo"];
             }
 
-            if (journlaVoucherHeaderTemp["VoucherDate"] != DBNull.Value)
+            if (journalVoucherHeaderTemp["VoucherDate"] != DBNull.Value)
             {
-                item.VoucherDate = Convert.ToDateTime(journlaVoucherHeaderTemp["VoucherDate"]);
+                item.VoucherDate = Convert.ToDateTime(journalVoucherHeaderTemp["VoucherDate"]);
             }
 
-            item.JournalVoucherKindID = Convert.ToInt32(journlaVoucherHeaderTemp["JournalVoucherKindID"]);
-            item.Comment = journlaVoucherHeaderTemp["Comment"].ToString();
+            item.JournalVoucherKindID = Convert.ToInt32(journalVoucherHeaderTemp["JournalVoucherKindID"]);
+            item.Comment = journalVoucherHeaderTemp["Comment"].ToString();
             item.StateKind = journalVoucherStateKindID;
             item.SystemKind = journalVoucherSystemKindID;
             // FiscalYear comes from the voucher date's Persian year and is compared with the
@@ -799,8 +796,8 @@ namespace ObvaNo.VoucherInterfaces.Business
         /// </summary>
         void CreateNewErrorLogFile()
         {
-            var tt = new System.IO.StreamWriter(GetErrorLogPath("ErrorList.Txt"));
-            tt.Close();
+            var writer = new System.IO.StreamWriter(GetErrorLogPath("ErrorList.Txt"));
+            writer.Close();
         }
 
         int GetBranchID(object code)
@@ -897,10 +894,10 @@ namespace ObvaNo.VoucherInterfaces.Business
 
                 if (!result.HasValue)
                 {
-                    long t = Convert.ToInt64(code);
-                    if (!incorrectDetailledgerCodeList.Contains(t))
+                    long detailLedgerCode = Convert.ToInt64(code);
+                    if (!incorrectDetailledgerCodeList.Contains(detailLedgerCode))
                     {
-                        incorrectDetailledgerCodeList.Add(t);
+                        incorrectDetailledgerCodeList.Add(detailLedgerCode);
                     }
                 }
             }
