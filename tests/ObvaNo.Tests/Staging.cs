@@ -38,7 +38,7 @@ namespace ObvaNo.Tests
                 "period " + lastYear + " 5904 " + persian.ToDateTime(lastYear, 1, 1, 0, 0, 0, 0).ToString("yyyy-MM-dd") + " " + LastYearEnd.ToString("yyyy-MM-dd")));
 
             sqlServer = Programs.Start("mono", Quote(Path.Combine(Programs.BuiltDir("stubs/SqlServer"), "SqlServer.exe")) + " --port " + sqlPort + " --db staging.db --init "
-                + Quote(Path.Combine(Programs.Root, "004_ObvaNoVoucherInterfacesBusiness", "Database", "Staging.sql")), dir);
+                + Quote(Path.Combine(Programs.Root, "ObvaNo.VoucherInterfaces.Business", "Database", "Staging.sql")), dir);
             sqlServer.StandardOutput.ReadLine();
             services = Programs.Start("mono", Quote(Path.Combine(Programs.BuiltDir("stubs/AccountingServices"), "AccountingServices.exe")) + " --url http://127.0.0.1:" + servicesPort + "/ --data data.txt", dir);
             services.OutputDataReceived += (sender, e) => { lock (servicesOutput) if (e.Data != null) servicesOutput.Add(e.Data); };
