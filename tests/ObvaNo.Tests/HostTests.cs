@@ -14,7 +14,7 @@ namespace ObvaNo.Tests
         [Fact]
         public void ConsoleHostStartsAndEndsOnEnter()
         {
-            string dir = Programs.CopyOf("001_ObvaNoVoucherInterfacesConsoleHo");
+            string dir = Programs.CopyOf("ObvaNo.VoucherInterfaces.ConsoleHost");
             using (var host = Programs.Start("mono", "ObvaNo.VoucherInterfaces.ConsoleHost.exe", dir))
             {
                 Assert.Contains("Starting", host.StandardOutput.ReadLine());
@@ -31,7 +31,7 @@ namespace ObvaNo.Tests
         [Fact]
         public void ServiceOpensRunnerThroughFrameworkHostAndStops()
         {
-            string dir = Programs.CopyOf("006_ObvaNoVoucherInterfacesWindowsSe");
+            string dir = Programs.CopyOf("ObvaNo.VoucherInterfaces.WindowsService");
             string config = Path.Combine(dir, "ObvaNo.VoucherInterfaces.WindowsService.exe.config");
             Programs.SetSetting(config, "FirstHourOfReadData", DateTime.Now.Hour.ToString());
             Programs.SetSetting(config, "ServiceName", "VoucherTransfer");
@@ -62,7 +62,7 @@ namespace ObvaNo.Tests
         {
             foreach (int hour in new[] { (DateTime.Now.Hour + 1) % 24, DateTime.Now.Hour })
             {
-                string dir = Programs.CopyOf("001_ObvaNoVoucherInterfacesConsoleHo");
+                string dir = Programs.CopyOf("ObvaNo.VoucherInterfaces.ConsoleHost");
                 string config = Path.Combine(dir, "ObvaNo.VoucherInterfaces.ConsoleHost.exe.config");
                 Programs.SetSetting(config, "FirstHourOfReadData", hour.ToString());
                 Programs.SetSetting(config, "SecondHourOfReadData", hour.ToString());

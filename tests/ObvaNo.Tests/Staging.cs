@@ -121,7 +121,7 @@ namespace ObvaNo.Tests
         /// </summary>
         public string Run(params string[] settings)
         {
-            string host = Programs.CopyOf("001_ObvaNoVoucherInterfacesConsoleHo");
+            string host = Programs.CopyOf("ObvaNo.VoucherInterfaces.ConsoleHost");
             string config = Path.Combine(host, "ObvaNo.VoucherInterfaces.ConsoleHost.exe.config");
             File.WriteAllText(config, File.ReadAllText(config)
                 .Replace("127.0.0.1,14330", "127.0.0.1," + sqlPort).Replace("http://127.0.0.1:18080/", "http://127.0.0.1:" + servicesPort + "/"));

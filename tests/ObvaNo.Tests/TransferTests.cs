@@ -7,7 +7,7 @@ using Xunit;
 namespace ObvaNo.Tests
 {
     /// <summary>
-    /// Job P4: the console host transfers the staging vouchers to the accounting services.
+    /// The console host transfers the staging vouchers to the accounting services.
     /// </summary>
     public class TransferTests
     {

@@ -67,10 +67,10 @@ namespace ObvaNo.VoucherInterfaces.Host
                 {
                     this.AccountingJournalVoucherBusiness.ReadData();
                 }
-                    // The hour is checked again just after the start of the next hour, however
-                    // long ReadData took, so no configured hour is skipped.
-                    DateTime now = DateTime.Now;
-                    Thread.Sleep(now.Date.AddHours(now.Hour + 1).AddSeconds(1) - now);
+                // The hour is checked again just after the start of the next hour, however
+                // long ReadData took, so no configured hour is skipped.
+                DateTime now = DateTime.Now;
+                Thread.Sleep(now.Date.AddHours(now.Hour + 1).AddSeconds(1) - now);
             }
         }
         #endregion
