@@ -44,28 +44,28 @@ namespace AccountingServices
         {
             foreach (string line in File.ReadAllLines(dataFile))
             {
-                string[] f = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
-                if (f.Length == 0 || f[0].StartsWith("#"))
+                string[] fields = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+                if (fields.Length == 0 || fields[0].StartsWith("#"))
                     continue;
-                switch (f[0])
+                switch (fields[0])
                 {
-                    case "user": users[f[1]] = new KeyValuePair<byte[], int>(ObvaNo.VoucherInterfaces.Business.AccountingJournalVoucher.StringToByteArray(f[2]), int.Parse(f[3])); break;
-                    case "branch": branches.Add(new Branch { ID = int.Parse(f[1]), Code = int.Parse(f[2]) }); break;
-                    case "subledger": subLedgers.Add(new SubLedger { ID = int.Parse(f[1]), Code = int.Parse(f[2]) }); break;
-                    case "detailledger": detailLedgers.Add(new DetailLedger { ID = int.Parse(f[1]), Code = long.Parse(f[2]) }); break;
-                    case "currency": currencies.Add(new Currency { ID = int.Parse(f[1]), Code = int.Parse(f[2]) }); break;
-                    case "trackkind": trackKinds.Add(new TrackKind { ID = int.Parse(f[1]), Code = int.Parse(f[2]) }); break;
-                    case "voucherkind": journalVoucherKinds.Add(int.Parse(f[1])); break;
+                    case "user": users[fields[1]] = new KeyValuePair<byte[], int>(ObvaNo.VoucherInterfaces.Business.AccountingJournalVoucher.StringToByteArray(fields[2]), int.Parse(fields[3])); break;
+                    case "branch": branches.Add(new Branch { ID = int.Parse(fields[1]), Code = int.Parse(fields[2]) }); break;
+                    case "subledger": subLedgers.Add(new SubLedger { ID = int.Parse(fields[1]), Code = int.Parse(fields[2]) }); break;
+                    case "detailledger": detailLedgers.Add(new DetailLedger { ID = int.Parse(fields[1]), Code = long.Parse(fields[2]) }); break;
+                    case "currency": currencies.Add(new Currency { ID = int.Parse(fields[1]), Code = int.Parse(fields[2]) }); break;
+                    case "trackkind": trackKinds.Add(new TrackKind { ID = int.Parse(fields[1]), Code = int.Parse(fields[2]) }); break;
+                    case "voucherkind": journalVoucherKinds.Add(int.Parse(fields[1])); break;
                     case "period":
                         periods.Add(new FiscalYearReportPeriod
                         {
-                            FiscalYear = short.Parse(f[1]),
-                            CalculationPeriodKindID = int.Parse(f[2]),
-                            StartDate = DateTime.ParseExact(f[3], "yyyy-MM-dd", CultureInfo.InvariantCulture),
-                            EndDate = DateTime.ParseExact(f[4], "yyyy-MM-dd", CultureInfo.InvariantCulture)
+                            FiscalYear = short.Parse(fields[1]),
+                            CalculationPeriodKindID = int.Parse(fields[2]),
+                            StartDate = DateTime.ParseExact(fields[3], "yyyy-MM-dd", CultureInfo.InvariantCulture),
+                            EndDate = DateTime.ParseExact(fields[4], "yyyy-MM-dd", CultureInfo.InvariantCulture)
                         });
                         break;
-                    default: throw new InvalidDataException("Unknown record kind: " + f[0]);
+                    default: throw new InvalidDataException("Unknown record kind: " + fields[0]);
                 }
             }
         }
